@@ -112,11 +112,6 @@ namespace ZALTEZA
 			double OX=0, OY=0;
 			
 			err = "";
-            // sx and sy are computed while OX and OY are still 0, before the decoder sets the real
-            // panel size, so the drawing offset is always half the print area (2378/2 = 1189,
-            // 1682/2 = 841), not a centring of the panel.
-            sx = (psizeX - OX) / 2;
-            sy = (psizeY - OY) / 2;
 			string fcode;
             // A decode failure sets err, so Main logs it even though this method returns -1.
             ret = PanelCode_Decoder(code, PanelIndex, out err, out out_o, out out_l, out out_s, out out_h, out OX, out OY, out fcode);
@@ -124,6 +119,9 @@ namespace ZALTEZA
             {
                 return -1;
             }
+            // The decoder has set the panel size, so the panel is centred on the print area.
+            sx = (psizeX - OX) / 2;
+            sy = (psizeY - OY) / 2;
             txt_info = PanelIndex[ret].info;
             txt_note = PanelIndex[ret].note;
 
@@ -152,14 +150,14 @@ namespace ZALTEZA
 			double OX=0, OY=0;
 			
 			err = "";
-            sx = (psizeX - OX) / 2;
-            sy = (psizeY - OY) / 2;
 			string fcode;
             ret = PanelCode_Decoder(code, PanelIndex, out err, out out_o, out out_l, out out_s, out out_h, out OX, out OY, out fcode);
             if (ret < 0)
             {
                 return -1;
             }
+            sx = (psizeX - OX) / 2;
+            sy = (psizeY - OY) / 2;
             txt_info = PanelIndex[ret].info;
             txt_note = PanelIndex[ret].note;
 
@@ -192,14 +190,14 @@ namespace ZALTEZA
 			double OX=0, OY=0;
 			
 			err = "";
-            sx = (psizeX - OX) / 2;
-            sy = (psizeY - OY) / 2;
 			string fcode;
             ret = PanelCode_Decoder(code, PanelIndex, out err, out out_o, out out_l, out out_s, out out_h, out OX, out OY, out fcode);
             if (ret < 0)
             {
                 return -1;
             }
+            sx = (psizeX - OX) / 2;
+            sy = (psizeY - OY) / 2;
             txt_info = PanelIndex[ret].info;
             txt_note = PanelIndex[ret].note;
 
@@ -976,8 +974,11 @@ namespace ZALTEZA
             else if (args.Length == 3)
             {
                 // For three arguments, args[1] is ignored and the output name is args[2] exactly,
-                // with no code suffix. arg0 to arg3 stay "null", so a log entry for this case does
-                // not show the real inputs.
+                // with no code suffix.
+				arg0 = args[0];
+				arg1 = args[1];
+				arg2 = args[2];
+				arg3 = "null";
                 YkGALMELIA_parts.MakeDXF_Panel(args[0], "dxfbase.txt", args[2], out err);
 
             }

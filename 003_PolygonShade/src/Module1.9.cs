@@ -706,7 +706,7 @@ internal partial class Module1
 		crm = table;
 	}
 
-	internal static unsafe void CreateFpTable()
+	internal static unsafe void CreateFpTable9()
 	{
 		FP_TABLE* memory = (FP_TABLE*)@new(1u);
 		bool constructed = false;
@@ -726,7 +726,7 @@ internal partial class Module1
 		crr = table;
 	}
 
-	internal static unsafe void CreateSidenTable()
+	internal static unsafe void CreateSidenTable9()
 	{
 		SIDENTABLE* memory = (SIDENTABLE*)@new(180u);
 		bool constructed = false;
@@ -766,7 +766,7 @@ internal partial class Module1
 		cse = table;
 	}
 
-	internal static unsafe void CreateDsTable()
+	internal static unsafe void CreateDsTable9()
 	{
 		DSTABLE* memory = (DSTABLE*)@new(96u);
 		bool constructed = false;
@@ -846,7 +846,7 @@ internal partial class Module1
 		cso = table;
 	}
 
-	internal static unsafe void CreateOverall()
+	internal static unsafe void CreateOverall9()
 	{
 		OVERALL* memory = (OVERALL*)@new(80u);
 		bool constructed = false;
@@ -866,7 +866,7 @@ internal partial class Module1
 		cro = table;
 	}
 
-	internal static unsafe void CreateAccessory()
+	internal static unsafe void CreateAccessory9()
 	{
 		ACCESSORY* memory = (ACCESSORY*)@new(1u);
 		bool constructed = false;
@@ -886,7 +886,7 @@ internal partial class Module1
 		csb = table;
 	}
 
-	internal static unsafe void CreatePutTable()
+	internal static unsafe void CreatePutTable9()
 	{
 		PUTTABLE* memory = (PUTTABLE*)@new(36u);
 		bool constructed = false;
@@ -906,7 +906,7 @@ internal partial class Module1
 		csa = table;
 	}
 
-	internal static unsafe void CreateGlSetting()
+	internal static unsafe void CreateGlSetting9()
 	{
 		// This single allocation is 33966324 bytes.
 		GLsetting* memory = (GLsetting*)@new(33966324u);
@@ -927,7 +927,7 @@ internal partial class Module1
 		crq = table;
 	}
 
-	internal static unsafe void CreateOpenGlRun()
+	internal static unsafe void CreateOpenGlRun9()
 	{
 		OpenGL_run* memory = (OpenGL_run*)@new(1u);
 		bool constructed = false;
@@ -947,7 +947,7 @@ internal partial class Module1
 		csc = table;
 	}
 
-	internal static unsafe void CreateDoorClass()
+	internal static unsafe void CreateDoorClass9()
 	{
 		DOOR_CLASS* memory = (DOOR_CLASS*)@new(38880u);
 		bool constructed = false;
@@ -967,7 +967,7 @@ internal partial class Module1
 		crt = table;
 	}
 
-	internal static unsafe void CreateDxGlConvert()
+	internal static unsafe void CreateDxGlConvert9()
 	{
 		Dx_Gl_Convert* memory = (Dx_Gl_Convert*)@new(48u);
 		bool constructed = false;

@@ -1,6 +1,6 @@
 namespace PolygonShade
 {
-    public partial class Form_cubeSubmenu
+    public partial class Form_cubeSubmenu : System.Windows.Forms.Form
     {
         /// <summary>
         /// 必要なデザイナー変数です。
