@@ -525,6 +525,45 @@ namespace PolygonShade
 		}
 		#endregion
 		#endregion
+
+		/// <summary>
+		/// Opens the keypad for a read-only input box and types each press into it: digits, minus
+		/// (sign), dot (once), BACK and AC edit the text; Enter or closing the keypad ends. The box
+		/// keeps its value until the first press.
+		/// </summary>
+		public static void InputTo(TextBox box)
+		{
+			Form_Dentaku pad = new Form_Dentaku();
+			string t = "";
+			pad.textBox_ans1.Text = box.Text;
+			pad.Show();
+			while (pad.Visible)
+			{
+				Application.DoEvents();
+				int key = pad.calc_flag;
+				if (key == -1)
+				{
+					System.Threading.Thread.Sleep(10);
+					continue;
+				}
+				pad.calc_flag = -1;
+				if (key <= 9)
+					t += key.ToString();
+				else if (key == 10)
+					t = t.StartsWith("-") ? t.Substring(1) : "-" + t;
+				else if (key == 13 && t.IndexOf('.') < 0)
+					t += ".";
+				else if (key == 14 && t.Length > 0)
+					t = t.Substring(0, t.Length - 1);
+				else if (key == 12)
+					t = "";
+				else if (key == 11 || key == 999)
+					break;
+				box.Text = t;
+				pad.textBox_ans1.Text = t;
+			}
+			pad.Close();
+		}
 		
 		#region "コンストラクタ"
 		public Form_Dentaku() {
