@@ -562,7 +562,8 @@ namespace PolygonShade
 				box.Text = t;
 				pad.textBox_ans1.Text = t;
 			}
-			pad.Close();
+			if (!pad.IsDisposed)
+				pad.Close();
 		}
 		
 		#region "コンストラクタ"
