@@ -26,7 +26,7 @@ internal struct Dx_Gl_Convert { }
 [StructLayout(LayoutKind.Sequential, Size = 1)]
 internal struct FP_TABLE { }
 internal struct frame { }
-[StructLayout(LayoutKind.Sequential, Size = 33966324)]
+// 33966324 bytes (its @new); declared without a size, since Mono loads no value type over 1 MB.
 internal struct GLsetting
 {
 	internal struct CAMERAPOS { }
@@ -58,7 +58,9 @@ internal struct PartsIterator { }
 [StructLayout(LayoutKind.Sequential, Size = 328)]
 internal struct PARTSLIST
 {
-	internal struct partslist_line { public StdString name, obj_mark; }
+	// One 328-byte parts-list line; its 24-byte strings sit at 12, 36, 60, ... (CopyPartsLine).
+	[StructLayout(LayoutKind.Explicit, Size = 328)]
+	internal struct partslist_line { [FieldOffset(12)] public StdString name; [FieldOffset(36)] public StdString obj_mark; }
 }
 internal struct PartsListBuffer { }
 internal struct PartsListRange { }
@@ -69,6 +71,8 @@ internal struct PointerArray { }
 internal struct PUTTABLE { }
 [StructLayout(LayoutKind.Sequential, Size = 180)]
 internal struct SIDENTABLE { }
+// MSVC x86 std::string: 16-byte inline buffer or heap pointer, size at +16, capacity at +20.
+[StructLayout(LayoutKind.Sequential, Size = 24)]
 internal struct StdString { }
 internal struct StreamBase { }
 internal struct StreamBuffer { }
@@ -85,6 +89,7 @@ namespace Atl
 }
 namespace d
 {
+	[StructLayout(LayoutKind.Sequential, Size = 24)]
 	internal struct MousePoint { }
 }
 namespace std
@@ -101,6 +106,7 @@ namespace std
 	internal struct NativeHandle { }
 	internal struct ObjectBox { }
 	internal struct SmallString { }
+	[StructLayout(LayoutKind.Sequential, Size = 24)]
 	internal struct StdString { }
 	internal struct StreamState { }
 	internal struct VectorBase { }

@@ -1145,5 +1145,75 @@ namespace PolygonShade
 		}
 		#endregion
 
+		private void button_ok_Click(object sender, System.EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
+			this.Close();
+		}
+
+		private void button_cancel_Click(object sender, System.EventArgs e)
+		{
+			this.DialogResult = DialogResult.Cancel;
+			this.Close();
+		}
+
+		/// <summary>
+		/// Empties the ten notes and turns them off; font sizes stay as chosen.
+		/// </summary>
+		private void button_reset_Click(object sender, System.EventArgs e)
+		{
+			CheckBox[] shown = { checkBox_comment1, checkBox_comment2, checkBox_comment3, checkBox_comment4, checkBox_comment5, checkBox_comment6, checkBox_comment7, checkBox_comment8, checkBox_comment9, checkBox_comment10 };
+			TextBox[] texts = { textBox_freecomment1, textBox_freecomment2, textBox_freecomment3, textBox_freecomment4, textBox_freecomment5, textBox_freecomment6, textBox_freecomment7, textBox_freecomment8, textBox_freecomment9, textBox_freecomment10 };
+			for (int i = 0; i < 10; i++)
+			{
+				shown[i].Checked = false;
+				texts[i].Text = "";
+			}
+		}
+
+		private void comboBox_commentfontsize1_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+		}
+
+		private void comboBox_commentfontsize2_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+		}
+
+		private void comboBox_commentfontsize3_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+		}
+
+		private void comboBox_commentfontsize4_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+		}
+
+		private void comboBox_commentfontsize5_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+		}
+
+		private void comboBox_commentfontsize6_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+		}
+
+		private void comboBox_commentfontsize7_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+		}
+
+		private void comboBox_commentfontsize8_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+		}
+
+		private void comboBox_commentfontsize9_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+		}
+
+		private void comboBox_commentfontsize10_SelectionChangeCommitted(object sender, System.EventArgs e)
+		{
+		}
+
+		private void Form_CommentSetting_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+		{
+		}
+
 	}
 }

@@ -286,6 +286,39 @@ namespace PolygonShade
 			Module1.ValidateDecimalKeyPress2(e, this.textBox_input_position.Text);
 		}
 
+		private void textBox_input_position_Click(object sender, EventArgs e)
+		{
+			Form_Dentaku.InputTo(this.textBox_input_position);
+		}
+
+		private void button_ok_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
+			this.Close();
+		}
+
+		private void button_cancel_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Cancel;
+			this.Close();
+		}
+
+		private void label_position_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void label_max_position_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void label_min_position_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void Form_PositionInput_FormClosed(object sender, FormClosedEventArgs e)
+		{
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
 		{

@@ -134,6 +134,27 @@ namespace PolygonShade
 			Module1.ValidateDecimalKeyPress3(e, this.textBox_input_position.Text);
 		}
 
+		private void textBox_input_position_Click(object sender, EventArgs e)
+		{
+			Form_Dentaku.InputTo(this.textBox_input_position);
+		}
+
+		private void button_ok_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
+			this.Close();
+		}
+
+		private void button_cancel_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Cancel;
+			this.Close();
+		}
+
+		private void Form_PositionInput2_FormClosed(object sender, FormClosedEventArgs e)
+		{
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
 		{

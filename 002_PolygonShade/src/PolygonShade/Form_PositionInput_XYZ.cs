@@ -206,6 +206,28 @@ namespace PolygonShade {
 
         }
 
+        private void textBox_input_xposition_Click(object sender, EventArgs e) {
+            Form_Dentaku.InputTo(this.textBox_input_xposition);
+        }
+
+        private void textBox_input_yposition_Click(object sender, EventArgs e) {
+            Form_Dentaku.InputTo(this.textBox_input_yposition);
+        }
+
+        private void textBox_input_zposition_Click(object sender, EventArgs e) {
+            Form_Dentaku.InputTo(this.textBox_input_zposition);
+        }
+
+        private void button_ok_Click(object sender, EventArgs e) {
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void button_cancel_Click(object sender, EventArgs e) {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+
         protected override void Dispose(bool disposing) {
             try {
                 if (disposing) {

@@ -268,6 +268,54 @@ namespace PolygonShade
             Module1.FilterDecimalKeyPress1(e, textBox_input_space.Text);
         }
 
+        private void textBox_input_center_Click(object sender, System.EventArgs e)
+        {
+            Form_Dentaku.InputTo(textBox_input_center);
+        }
+
+        private void textBox_input_space_Click(object sender, System.EventArgs e)
+        {
+            Form_Dentaku.InputTo(textBox_input_space);
+        }
+
+        private void button_cancel_Click(object sender, System.EventArgs e)
+        {
+            this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.Close();
+        }
+
+        private void button_cancel2_Click(object sender, System.EventArgs e)
+        {
+            this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.Close();
+        }
+
+        // Centring, aligning, spacing and flooring the parts are steps of the engine, which is not
+        // here.
+        private void button_center_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_center2_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_align_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_space_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_floor_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void Form_QuickReadjistment_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+        }
+
         /// <summary>
         /// With this attribute, corrupted-state exceptions raised during disposal reach this method
         /// instead of bypassing it.

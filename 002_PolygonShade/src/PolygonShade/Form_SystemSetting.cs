@@ -325,6 +325,40 @@ namespace PolygonShade {
         private void checkBox_workfolder_CheckedChanged(object sender, EventArgs e) {
         }
 
+        private void button_ok_Click(object sender, EventArgs e) {
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void button_cancel_Click(object sender, EventArgs e) {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+
+        private void label_viewFile_Click(object sender, EventArgs e) {
+        }
+
+        private void label_assemblyList_Click(object sender, EventArgs e) {
+        }
+
+        private void label_partsList_Click(object sender, EventArgs e) {
+        }
+
+        private void label_stepFile_Click(object sender, EventArgs e) {
+        }
+
+        private void label_dxfFile_Click(object sender, EventArgs e) {
+        }
+
+        private void label_workfolder_Click(object sender, EventArgs e) {
+        }
+
+        private void Form_SystemSetting_Click(object sender, EventArgs e) {
+        }
+
+        private void Form_SystemSetting_FormClosed(object sender, FormClosedEventArgs e) {
+        }
+
         protected override void Dispose(bool disposing) {
             try {
                 if (disposing) {

@@ -216,5 +216,66 @@ namespace PolygonShade
             this.groupBox_tapping_size.PerformLayout();
             base.ResumeLayout(false);
         }
+
+        private void checkBox_tapping_size5_Click(object sender, EventArgs e)
+        {
+            this.tapping_size_select(this.checkBox_tapping_size5);
+        }
+
+        private void checkBox_tapping_size6_Click(object sender, EventArgs e)
+        {
+            this.tapping_size_select(this.checkBox_tapping_size6);
+        }
+
+        private void checkBox_tapping_size8_Click(object sender, EventArgs e)
+        {
+            this.tapping_size_select(this.checkBox_tapping_size8);
+        }
+
+        private void checkBox_tapping_size10_Click(object sender, EventArgs e)
+        {
+            this.tapping_size_select(this.checkBox_tapping_size10);
+        }
+
+        private void checkBox_tapping_size12_Click(object sender, EventArgs e)
+        {
+            this.tapping_size_select(this.checkBox_tapping_size12);
+        }
+
+        private void checkBox_tapping_size16_Click(object sender, EventArgs e)
+        {
+            this.tapping_size_select(this.checkBox_tapping_size16);
+        }
+
+        // A size box makes its size the only one checked in the size group.
+        private void tapping_size_select(CheckBox box)
+        {
+            foreach (Control control in this.groupBox_tapping_size.Controls)
+            {
+                ((CheckBox)control).Checked = control == box;
+            }
+        }
+
+        private void button_tapping_ok_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void button_tapping_cancel_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+
+        private void button_tapping_erase_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Abort;
+            this.Close();
+        }
+
+        private void Form_TappingSubmenu_FormClosed(object sender, FormClosedEventArgs e)
+        {
+        }
     }
 }

@@ -199,5 +199,39 @@ namespace PolygonShade
             base.ResumeLayout(false);
             base.PerformLayout();
         }
+
+        private void button_viewgroup_cancel_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+
+        private void checkBox_add_Click(object sender, EventArgs e)
+        {
+            this.checkBox_add.Checked = true;
+            this.checkBox_del.Checked = false;
+        }
+
+        private void checkBox_del_Click(object sender, EventArgs e)
+        {
+            this.checkBox_del.Checked = true;
+            this.checkBox_add.Checked = false;
+        }
+
+        private void comboBox_selectview_SelectedValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void comboBox_fontsize_SelectedValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Form_ViewGroup_Shown(object sender, EventArgs e)
+        {
+        }
+
+        private void Form_ViewGroup_FormClosed(object sender, FormClosedEventArgs e)
+        {
+        }
     }
 }

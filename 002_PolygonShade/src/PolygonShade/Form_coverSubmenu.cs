@@ -214,6 +214,43 @@ namespace PolygonShade
 			return;
 		}
 
+		private void button_ok_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
+			this.Close();
+		}
+
+		private void button_cancel_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Cancel;
+			this.Close();
+		}
+
+		private void button_erase_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Abort;
+			this.Close();
+		}
+
+		private void button_length_Click(object sender, EventArgs e)
+		{
+			new Form_cover_PositionInput().ShowDialog(this);
+		}
+
+		private void button_color_Click(object sender, EventArgs e)
+		{
+			new Form_ColorPalette().ShowDialog(this);
+		}
+
+		// Hiding the cover is a step of the engine, which is not here.
+		private void button_hide_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void Form_coverSubmenu_HelpButtonClicked(object sender, CancelEventArgs e)
+		{
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)

@@ -260,6 +260,39 @@ namespace PolygonShade
 			GC.KeepAlive(this);
 		}
 
+		private void textBox_input_position_Click(object sender, EventArgs e)
+		{
+			Form_Dentaku.InputTo(this.textBox_input_position);
+		}
+
+		private void button_ok_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
+			this.Close();
+		}
+
+		private void button_cancel_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Cancel;
+			this.Close();
+		}
+
+		private void label_position_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void label_max_position_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void label_min_position_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void Form_cover_PositionInput_FormClosed(object sender, FormClosedEventArgs e)
+		{
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)

@@ -507,5 +507,118 @@ namespace PolygonShade
         public System.Windows.Forms.Button button_infogroup;
         public System.Windows.Forms.Button button_infoungroup;
         public System.Windows.Forms.Button button_infoattachpoint;
+
+        private void button_ok_Click(object sender, System.EventArgs e)
+        {
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.Close();
+        }
+
+        private void button_cancel_Click(object sender, System.EventArgs e)
+        {
+            this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.Close();
+        }
+
+        private void button_erase_Click(object sender, System.EventArgs e)
+        {
+            this.DialogResult = System.Windows.Forms.DialogResult.Abort;
+            this.Close();
+        }
+
+        private void button_color_Click(object sender, System.EventArgs e)
+        {
+            new Form_ColorPalette().ShowDialog(this);
+        }
+
+        // The steps below (move, rotate, resize, group, hide, save, attach point and their info
+        // buttons) are the engine's, which is not here.
+        private void button_move_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_hrotation_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_vrotation_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_resize_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_group_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_ungroup_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_attachpointchange_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_save_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_hide_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_otherhide_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_infomove_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_infoerase_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_infoyrotate_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_infoxrotate_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_inforesize_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_infousercolor_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_infoshapesave_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_infohide_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_infootherhide_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_infogroup_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_infoungroup_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void button_infoattachpoint_Click(object sender, System.EventArgs e)
+        {
+        }
     }
 }

@@ -656,6 +656,92 @@ namespace PolygonShade
 			partslist_process();
 		}
 		
+		public void load_process()
+		{
+			if (this.openFileDialog1.ShowDialog(this) == DialogResult.OK)
+			{
+				Module1.LoadFile(this.openFileDialog1.FileName);
+			}
+		}
+		
+		public void modelList_process()
+		{
+			modellist_start();
+			this.groupBox_model_list.Visible = true;
+		}
+		
+		private void button_model_list_close_Click(object sender, System.EventArgs e)
+		{
+			this.groupBox_model_list.Visible = false;
+			modellist_end();
+		}
+		
+		public void partslist_process()
+		{
+			this.groupBox_ps1.Visible = true;
+			this.groupBox_ps2.Visible = true;
+		}
+		
+		private void newToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			using (MyForm_new f = new MyForm_new()) f.ShowDialog(this);
+		}
+		
+		private void colorCToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			this.groupBox_color.Visible = true;
+		}
+		
+		private void button_color_close_Click(object sender, System.EventArgs e)
+		{
+			this.groupBox_color.Visible = false;
+		}
+		
+		private void lightLToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			this.groupBox_lightsource.Visible = true;
+		}
+		
+		private void button_lightsource_close_Click(object sender, System.EventArgs e)
+		{
+			this.groupBox_lightsource.Visible = false;
+		}
+		
+		private void button_tapping_go_Click(object sender, System.EventArgs e)
+		{
+			using (Form_TappingSubmenu f = new Form_TappingSubmenu()) f.ShowDialog(this);
+		}
+		
+		private void button_endcap_go_Click(object sender, System.EventArgs e)
+		{
+			using (Form_Endcap_Submenu f = new Form_Endcap_Submenu()) f.ShowDialog(this);
+		}
+		
+		private void button_paneling_go_Click(object sender, System.EventArgs e)
+		{
+			using (Form_PanelingSubmenu f = new Form_PanelingSubmenu()) f.ShowDialog(this);
+		}
+		
+		private void button_Doorassy_go_Click(object sender, System.EventArgs e)
+		{
+			using (Form_doorassySubmenu f = new Form_doorassySubmenu()) f.ShowDialog(this);
+		}
+		
+		private void button_flame_go_Click(object sender, System.EventArgs e)
+		{
+			using (Form_Flamecolor_Submenu f = new Form_Flamecolor_Submenu()) f.ShowDialog(this);
+		}
+		
+		private void button_leg_go_Click(object sender, System.EventArgs e)
+		{
+			using (Form_LegSelect f = new Form_LegSelect()) f.ShowDialog(this);
+		}
+		
+		private void button_viewgroup_go_Click(object sender, System.EventArgs e)
+		{
+			using (Form_ViewGroup f = new Form_ViewGroup()) f.ShowDialog(this);
+		}
+		
 		private void ixviRoOrderSystemToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			orderSystem_process();
@@ -675,7 +761,7 @@ namespace PolygonShade
 				try
 				{
 					
-					this.hct();
+					this.DisposeComponents();
 					
 				}
 				finally

@@ -139,5 +139,30 @@ namespace PolygonShade
         private void MyForm_new_Click(object sender, EventArgs e)
         {
         }
+
+        private void button_outline_Click(object sender, EventArgs e)
+        {
+            Form owner = base.Owner;
+            base.Close();
+            new MyForm_ini().ShowDialog(owner);
+        }
+
+        private void button_model_Click(object sender, EventArgs e)
+        {
+            MyForm owner = base.Owner as MyForm;
+            base.Close();
+            owner.modelList_process();
+        }
+
+        private void button_fileload_Click(object sender, EventArgs e)
+        {
+            MyForm owner = base.Owner as MyForm;
+            base.Close();
+            owner.load_process();
+        }
+
+        private void MyForm_new_FormClosed(object sender, FormClosedEventArgs e)
+        {
+        }
     }
 }

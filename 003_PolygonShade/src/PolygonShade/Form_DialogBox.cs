@@ -144,5 +144,27 @@ namespace PolygonShade
 
 		}
 		#endregion
+
+		private void button_db_ok_Click(object sender, System.EventArgs e)
+		{
+			this.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.Close();
+		}
+
+		private void button_db_no_Click(object sender, System.EventArgs e)
+		{
+			this.DialogResult = System.Windows.Forms.DialogResult.No;
+			this.Close();
+		}
+
+		private void button_db_cancel2_Click(object sender, System.EventArgs e)
+		{
+			this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.Close();
+		}
+
+		private void Form_DialogBox_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+		{
+		}
 	}
 }

@@ -233,5 +233,50 @@ namespace PolygonShade
 		private void Form_EditModeMenu_Click(object sender, EventArgs e)
 		{
 		}
+
+		// The ten edit modes are steps of the engine, which is not here.
+		private void button_01_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_02_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_03_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_04_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_05_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_06_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_07_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_08_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_09_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_10_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void Form_EditModeMenu_FormClosed(object sender, FormClosedEventArgs e)
+		{
+		}
 	}
 }

@@ -157,6 +157,51 @@ namespace PolygonShade
 		{
 		}
 
+		// Mounting the end cap flat or not is a step of the engine, which is not here.
+		private void button_flat_mount_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_not_flat_mount_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_color_change_Click(object sender, EventArgs e)
+		{
+			using (Form_ColorPalette palette = new Form_ColorPalette())
+			{
+				palette.ShowDialog(this);
+			}
+		}
+
+		private void button_erase_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Abort;
+			this.Close();
+		}
+
+		private void button_no_erase_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.No;
+			this.Close();
+		}
+
+		private void button_ok_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
+			this.Close();
+		}
+
+		private void button_cancel_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Cancel;
+			this.Close();
+		}
+
+		private void Form_Endcap_Submenu_FormClosed(object sender, FormClosedEventArgs e)
+		{
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{

@@ -45,6 +45,31 @@ namespace PolygonShade
 			}
 		}
 
+		// Choosing to erase by group or by single unit is a step of the engine, which is not here.
+		private void button_erase_groupunit_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_erase_singleunit_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button_erase_ok_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
+			this.Close();
+		}
+
+		private void button_erase_cancel_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Cancel;
+			this.Close();
+		}
+
+		private void Form_Erase_Submenu_FormClosed(object sender, FormClosedEventArgs e)
+		{
+		}
+
 		private void InitializeComponent()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(Form_Erase_Submenu));

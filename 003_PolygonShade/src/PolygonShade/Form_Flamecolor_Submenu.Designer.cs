@@ -43,6 +43,30 @@ namespace PolygonShade
 			}
 		}
 
+		private void button_color_change_Click(object sender, EventArgs e)
+		{
+			using (Form_ColorPalette palette = new Form_ColorPalette())
+			{
+				palette.ShowDialog(this);
+			}
+		}
+
+		private void button_ok_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
+			this.Close();
+		}
+
+		private void button_cancel_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Cancel;
+			this.Close();
+		}
+
+		private void Form_Flamecolor_Submenu_FormClosed(object sender, FormClosedEventArgs e)
+		{
+		}
+
 		private void InitializeComponent()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(Form_Flamecolor_Submenu));

@@ -210,6 +210,49 @@ namespace PolygonShade
             this.PerformLayout();
         }
 
+        private void button_ok_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void button_cancel_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+
+        private void textBox_input_position_x_Click(object sender, EventArgs e)
+        {
+            Form_Dentaku.InputTo(this.textBox_input_position_x);
+        }
+
+        private void textBox_input_position_y_Click(object sender, EventArgs e)
+        {
+            Form_Dentaku.InputTo(this.textBox_input_position_y);
+        }
+
+        private void textBox_input_position_h_Click(object sender, EventArgs e)
+        {
+            Form_Dentaku.InputTo(this.textBox_input_position_h);
+        }
+
+        private void label_position_x_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label_position_y_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label_position_h_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Form_NumIn_FormClosed(object sender, FormClosedEventArgs e)
+        {
+        }
+
         /// <summary>
         /// KeyPress fires before the character reaches the box, so the text passed is the value as
         /// it was before this key. Each of the three boxes passes its own text.

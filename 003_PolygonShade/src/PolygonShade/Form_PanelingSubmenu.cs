@@ -138,5 +138,40 @@ namespace PolygonShade
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        // Changing and reversing the panel are steps of the engine, which is not here.
+        private void button_paneling_change_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button_paneling_change2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button_paneling_reverse_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button_paneling_erase_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Abort;
+            this.Close();
+        }
+
+        private void button_paneling_ok_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void button_paneling_cancel_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+
+        private void Form_PanelingSubmenu_FormClosed(object sender, FormClosedEventArgs e)
+        {
+        }
     }
 }

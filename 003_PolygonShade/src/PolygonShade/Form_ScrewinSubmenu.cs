@@ -21,7 +21,7 @@ namespace PolygonShade
 		private Container components;
 
 		/// <summary>
-		/// Partial class; the button and FormClosed handlers are defined in the other part.
+		/// Partial class; the button and FormClosed handlers follow InitializeComponent.
 		/// </summary>
 		public Form_ScrewinSubmenu()
 		{
@@ -145,6 +145,40 @@ namespace PolygonShade
 			base.TopMost = true;
 			base.FormClosed += new FormClosedEventHandler(this.Form_ScrewinSubmenu_FormClosed);
 			base.ResumeLayout(false);
+		}
+
+		private void button_screwin_ok_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
+			this.Close();
+		}
+
+		private void button_screwin_ok_sizechange_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
+			this.Close();
+		}
+
+		private void button_screwin_erase_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Abort;
+			this.Close();
+		}
+
+		private void button_screwin_erase_andhole_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Abort;
+			this.Close();
+		}
+
+		private void button_screwin_cancel_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Cancel;
+			this.Close();
+		}
+
+		private void Form_ScrewinSubmenu_FormClosed(object sender, FormClosedEventArgs e)
+		{
 		}
 	}
 }

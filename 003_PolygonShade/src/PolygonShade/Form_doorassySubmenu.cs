@@ -264,6 +264,38 @@ namespace PolygonShade
 			base.PerformLayout();
 		}
 
+		private void button_doorassy_erase_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Abort;
+			this.Close();
+		}
+
+		private void button_doorassy_ok_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
+			this.Close();
+		}
+
+		private void button_doorassy_cancel_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.Cancel;
+			this.Close();
+		}
+
+		private void textBox_input_width_Click(object sender, EventArgs e)
+		{
+			Form_Dentaku.InputTo(this.textBox_input_width);
+		}
+
+		private void textBox_input_length_Click(object sender, EventArgs e)
+		{
+			Form_Dentaku.InputTo(this.textBox_input_length);
+		}
+
+		private void Form_doorassySubmenu_FormClosed(object sender, FormClosedEventArgs e)
+		{
+		}
+
 		private void textBox_input_length_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			Module1.FilterDecimalKeyPress(e, this.textBox_input_length.Text);

@@ -305,5 +305,44 @@ namespace PolygonShade
 
         }
 
+        private void button_close_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void button_dialogbox_run_Click(object sender, EventArgs e)
+        {
+            this.label_lengthOn.Visible = true;
+        }
+
+        private void button_dialogbox_stop_Click(object sender, EventArgs e)
+        {
+            this.label_lengthOn.Visible = false;
+        }
+
+        private void button_dir_Click(object sender, EventArgs e)
+        {
+            this.button_dir.Text = this.button_dir.Text == "0" ? "1" : "0";
+        }
+
+        private void button_rotate_Click(object sender, EventArgs e)
+        {
+            this.button_rotate.Text = this.button_rotate.Text == "0" ? "1" : "0";
+        }
+
+        private void button_lead_Click(object sender, EventArgs e)
+        {
+            this.button_lead.Text = this.button_lead.Text == "0" ? "1" : "0";
+        }
+
+        private void button_flip_Click(object sender, EventArgs e)
+        {
+            this.button_flip.Text = this.button_flip.Text == "0" ? "1" : "0";
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+        }
+
     }
 }

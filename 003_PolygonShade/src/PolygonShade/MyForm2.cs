@@ -2131,6 +2131,30 @@ namespace PolygonShade
 		
 		
 		/// <summary>
+		/// Shows the camera held on Module1.MouseState, read at the offsets Module1's
+		/// UpdateEyePosition uses: eye at 0, 8 and 16, pan angle at 168, tilt angle at 176,
+		/// distance at 184 and target z at 40 (eye.z = sin(pan) * cos(tilt) * distance + target z).
+		/// The other labels name engine tables that are not in this program and keep their text.
+		/// </summary>
+		private unsafe void timer1_Tick(object sender, System.EventArgs e)
+		{
+			if (Module1.MouseState == null)
+			{
+				return;
+			}
+			byte* mouse = (byte*)Module1.MouseState;
+			this.label_eye_x.Text = (*(double*)mouse).ToString();
+			this.label_eye_y.Text = (*(double*)(mouse + 8)).ToString();
+			this.label_eye_z.Text = (*(double*)(mouse + 16)).ToString();
+			this.label_pan_angle2.Text = (*(double*)(mouse + 168)).ToString();
+			this.label_tilt_angle2.Text = (*(double*)(mouse + 176)).ToString();
+			this.label_pan_angle.Text = Math.Sin(*(double*)(mouse + 168)).ToString();
+			this.label_tilt_angle.Text = Math.Cos(*(double*)(mouse + 176)).ToString();
+			this.label_image_distance.Text = (*(double*)(mouse + 184)).ToString();
+			this.label_viewpoint_z.Text = (*(double*)(mouse + 40)).ToString();
+		}
+
+		/// <summary>
 		/// Wired to label2's Click event but does nothing; removing it also requires removing the
 		/// subscription.
 		/// </summary>

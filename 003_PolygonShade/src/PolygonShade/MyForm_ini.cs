@@ -454,5 +454,80 @@ namespace PolygonShade
 		{
 			MouseButtons button = e.Button;
 		}
+
+		private void textBox_inputoffset_Click(object sender, EventArgs e)
+		{
+			Form_Dentaku.InputTo(this.textBox_inputoffset);
+		}
+
+		private void textBox_inputx_Click(object sender, EventArgs e)
+		{
+			Form_Dentaku.InputTo(this.textBox_inputx);
+		}
+
+		private void textBox_inputy_Click(object sender, EventArgs e)
+		{
+			Form_Dentaku.InputTo(this.textBox_inputy);
+		}
+
+		private void textBox_inputz_Click(object sender, EventArgs e)
+		{
+			Form_Dentaku.InputTo(this.textBox_inputz);
+		}
+
+		private void button_inputlengthset_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
+			this.Close();
+		}
+
+		private void checkBox_flame_Click(object sender, EventArgs e)
+		{
+			this.checkBox_flame.Checked = true;
+			this.checkBox_outline.Checked = false;
+		}
+
+		private void checkBox_outline_Click(object sender, EventArgs e)
+		{
+			this.checkBox_outline.Checked = true;
+			this.checkBox_flame.Checked = false;
+		}
+
+		private void checkBox_lg_40_Click(object sender, EventArgs e)
+		{
+			this.checkBox_lg_40.Checked = true;
+			this.checkBox_lg_25.Checked = false;
+		}
+
+		private void checkBox_lg_25_Click(object sender, EventArgs e)
+		{
+			this.checkBox_lg_25.Checked = true;
+			this.checkBox_lg_40.Checked = false;
+		}
+
+		private void button_lg_close_Click(object sender, EventArgs e)
+		{
+			this.groupBox_lg.Visible = false;
+		}
+
+		private void button1_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void label1_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void listBox_lg_SelectedIndexChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void MyForm_ini_MouseDown(object sender, MouseEventArgs e)
+		{
+		}
+
+		private void MyForm_ini_FormClosed(object sender, FormClosedEventArgs e)
+		{
+		}
 	}
 }
