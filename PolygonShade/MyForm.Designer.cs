@@ -1793,6 +1793,7 @@ namespace PolygonShade
 			this.button_ps1_close.Name = "button_ps1_close";
 			this.button_ps1_close.Size = new Size(80, 28);
 			this.button_ps1_close.Text = "close";
+			this.button_ps1_close.Click += new EventHandler(this.button_ps1_close_Click);
 			this.groupBox_ps2.Controls.Add(this.button_ps2_close);
 			this.groupBox_ps2.Controls.Add(this.groupBox5);
 			this.groupBox_ps2.Controls.Add(this.listBox_ps2);
@@ -1805,6 +1806,7 @@ namespace PolygonShade
 			this.button_ps2_close.Name = "button_ps2_close";
 			this.button_ps2_close.Size = new Size(80, 28);
 			this.button_ps2_close.Text = "close";
+			this.button_ps2_close.Click += new EventHandler(this.button_ps2_close_Click);
 			this.groupBox5.Controls.Add(this.checkBox_ps2_40);
 			this.groupBox5.Controls.Add(this.checkBox_ps2_25);
 			this.groupBox5.Location = new Point(6, 18);

@@ -5,13 +5,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using PolygonShade;
 using Xunit;
+using static FormsTests;
 
 public class MyFormTests
 {
-	private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-	private static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-
 	private static void Raise(Control c, string on, EventArgs e) => c.GetType().GetMethod(on, Any).Invoke(c, new object[] { e });
 
 	private static MyForm Shown()
@@ -31,8 +28,8 @@ public class MyFormTests
 		using (MyForm f = new MyForm())
 		{
 			KeyPressEventArgs digit = new KeyPressEventArgs('7'), letter = new KeyPressEventArgs('a');
-			Raise(Field<TextBox>(f, box), "OnKeyPress", digit);
-			Raise(Field<TextBox>(f, box), "OnKeyPress", letter);
+			Raise(Get<TextBox>(f, box), "OnKeyPress", digit);
+			Raise(Get<TextBox>(f, box), "OnKeyPress", letter);
 			Assert.False(digit.Handled);
 			Assert.True(letter.Handled);
 		}
@@ -51,7 +48,7 @@ public class MyFormTests
 		using (Graphics g = Graphics.FromImage(row))
 		{
 			using (Graphics ig = Graphics.FromImage(item)) ig.Clear(Color.Red);
-			ListBox box = Field<ListBox>(f, list);
+			ListBox box = Get<ListBox>(f, list);
 			box.Items.Add(item);
 			Raise(box, "OnDrawItem", new DrawItemEventArgs(g, box.Font, new Rectangle(0, 0, 100, 40), 0, DrawItemState.None, Color.Black, Color.White));
 			Assert.Equal(DrawMode.OwnerDrawFixed, box.DrawMode);
@@ -90,11 +87,11 @@ public class MyFormTests
 	{
 		using (MyForm f = Shown())
 		{
-			GroupBox box = Field<GroupBox>(f, panel);
+			GroupBox box = Get<GroupBox>(f, panel);
 			Assert.False(box.Visible);
-			Field<ToolStripMenuItem>(f, item).PerformClick();
+			Get<ToolStripMenuItem>(f, item).PerformClick();
 			Assert.True(box.Visible);
-			Field<Button>(f, close).PerformClick();
+			Get<Button>(f, close).PerformClick();
 			Assert.False(box.Visible);
 		}
 	}
@@ -104,7 +101,7 @@ public class MyFormTests
 	{
 		using (MyForm f = Shown())
 		{
-			Field<ToolStripMenuItem>(f, "modelListToolStripMenuItem").PerformClick();
+			Get<ToolStripMenuItem>(f, "modelListToolStripMenuItem").PerformClick();
 			Assert.True(f.groupBox_model_list.Visible);
 			Assert.False(f.groupBox_menu.Visible);
 			Assert.False(f.fileFToolStripMenuItem.Enabled);
@@ -116,13 +113,35 @@ public class MyFormTests
 	}
 
 	[Fact]
-	public void PartsListShowsBothLists()
+	public void PartsListShowsBothListsUntilClosed()
 	{
 		using (MyForm f = Shown())
 		{
-			Field<ToolStripMenuItem>(f, "partsListToolStripMenuItem").PerformClick();
+			Get<ToolStripMenuItem>(f, "partsListToolStripMenuItem").PerformClick();
 			Assert.True(f.groupBox_ps1.Visible);
 			Assert.True(f.groupBox_ps2.Visible);
+			f.button_ps1_close.PerformClick();
+			f.button_ps2_close.PerformClick();
+			Assert.False(f.groupBox_ps1.Visible);
+			Assert.False(f.groupBox_ps2.Visible);
+		}
+	}
+
+	[Fact]
+	public unsafe void DoAppliesTheStoredPointToTheCamera()
+	{
+		using (MyForm f = Shown())
+		{
+			double* mouse = (double*)Module1.MouseState;
+			double* point = stackalloc double[3];
+			point[0] = 500.0;
+			point[1] = 100.0;
+			Module1.LeftButtonDown_mousecoo = *(d.MousePoint*)point;
+			mouse[42] = 800.0;  // view width (336) and height (344)
+			mouse[43] = 600.0;
+			f.button_do.PerformClick();
+			// Centred on the 800 x 600 view with y upward: (500 - 400, 300 - 100).
+			Assert.Equal(new[] { 100.0, 200.0, 500.0, 100.0 }, new[] { mouse[26], mouse[27], mouse[28], mouse[31] });
 		}
 	}
 
@@ -151,7 +170,7 @@ public class MyFormTests
 				{
 					owner = d.Owner;
 					modal = d.Modal;
-					if (close != null) { Field<Button>(d, close).PerformClick(); return; }
+					if (close != null) { Get<Button>(d, close).PerformClick(); return; }
 				}
 				// A dialog without a closing button is closed here; one whose button failed to close it is too.
 				stuck = close != null;

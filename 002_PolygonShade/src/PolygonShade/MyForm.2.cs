@@ -682,6 +682,16 @@ namespace PolygonShade
 			this.groupBox_ps2.Visible = true;
 		}
 		
+		private void button_ps1_close_Click(object sender, System.EventArgs e)
+		{
+			this.groupBox_ps1.Visible = false;
+		}
+		
+		private void button_ps2_close_Click(object sender, System.EventArgs e)
+		{
+			this.groupBox_ps2.Visible = false;
+		}
+		
 		private void newToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			using (MyForm_new f = new MyForm_new()) f.ShowDialog(this);
