@@ -65,17 +65,17 @@ internal partial class Module1
 
         idm = 0;
         // The check before the do-while keeps an empty slide list from copying a record.
-        if (idm < *(int*)((byte*)glSetting + SlideCountOffset))
+        if (idm < *(int*)((byte*)currentGlSetting + SlideCountOffset))
         {
             i = 0;
             do
             {
-                byte* record = (byte*)glSetting + i;
+                byte* record = (byte*)currentGlSetting + i;
                 CopySlideRecord(record + WorkSlideOffset, record + CurrentSlideOffset);
                 idm = idm + 1;
                 // i is the byte offset of slide idm; for example slide 3 is at 600.
                 i = i + nnsize;
-            } while (idm < *(int*)((byte*)glSetting + SlideCountOffset));
+            } while (idm < *(int*)((byte*)currentGlSetting + SlideCountOffset));
         }
     }
 
@@ -93,16 +93,16 @@ internal partial class Module1
         nnsize = SlideRecordSize;
 
         idm = 0;
-        if (idm < *(int*)((byte*)glSetting + SlideCountOffset))
+        if (idm < *(int*)((byte*)currentGlSetting + SlideCountOffset))
         {
             i = 0;
             do
             {
-                byte* record = (byte*)glSetting + i;
+                byte* record = (byte*)currentGlSetting + i;
                 CopySlideRecord(record + CurrentSlideOffset, record + SortedSlideOffset);
                 idm = idm + 1;
                 i = i + nnsize;
-            } while (idm < *(int*)((byte*)glSetting + SlideCountOffset));
+            } while (idm < *(int*)((byte*)currentGlSetting + SlideCountOffset));
         }
     }
 
@@ -122,7 +122,7 @@ internal partial class Module1
         outptr = outno * nnsize;
         inptr = inno * nnsize;
 
-        CopySlideRecord((byte*)glSetting + inptr + SortedSlideOffset, (byte*)glSetting + outptr + WorkSlideOffset);
+        CopySlideRecord((byte*)currentGlSetting + inptr + SortedSlideOffset, (byte*)currentGlSetting + outptr + WorkSlideOffset);
     }
 
 

@@ -29,14 +29,15 @@ public class Forms002Tests
 	public void CoverLengthOpensTheCoverLengthInput()
 	{
 		Form_cover_PositionInput input = null;
+		Form owner = null;
 		using (Form_coverSubmenu menu = new Form_coverSubmenu())
 		{
 			menu.Show();
-			using (new Steps(() => input = Open<Form_cover_PositionInput>(), () => Get<Button>(input, "button_ok").PerformClick()))
+			using (new Steps(() => { input = Open<Form_cover_PositionInput>(); owner = input.Owner; }, () => Get<Button>(input, "button_ok").PerformClick()))
 				menu.button_length.PerformClick();
-			Assert.Same(menu, input.Owner);
+			Assert.Same(menu, owner);
 			Assert.Equal(DialogResult.OK, input.DialogResult);
-			Assert.False(input.Visible);
+			Assert.True(input.IsDisposed);
 			Assert.True(menu.Visible);
 		}
 	}

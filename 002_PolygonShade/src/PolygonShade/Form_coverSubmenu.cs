@@ -234,12 +234,12 @@ namespace PolygonShade
 
 		private void button_length_Click(object sender, EventArgs e)
 		{
-			new Form_cover_PositionInput().ShowDialog(this);
+			using (Form_cover_PositionInput f = new Form_cover_PositionInput()) f.ShowDialog(this);
 		}
 
 		private void button_color_Click(object sender, EventArgs e)
 		{
-			new Form_ColorPalette().ShowDialog(this);
+			using (Form_ColorPalette f = new Form_ColorPalette()) f.ShowDialog(this);
 		}
 
 		// Hiding the cover is a step of the engine, which is not here.

@@ -528,7 +528,7 @@ namespace PolygonShade
 
         private void button_color_Click(object sender, System.EventArgs e)
         {
-            new Form_ColorPalette().ShowDialog(this);
+            using (Form_ColorPalette f = new Form_ColorPalette()) f.ShowDialog(this);
         }
 
         // The steps below (move, rotate, resize, group, hide, save, attach point and their info

@@ -144,7 +144,7 @@ namespace PolygonShade
         {
             Form owner = base.Owner;
             base.Close();
-            new MyForm_ini().ShowDialog(owner);
+            using (MyForm_ini f = new MyForm_ini()) f.ShowDialog(owner);
         }
 
         private void button_model_Click(object sender, EventArgs e)

@@ -168,10 +168,7 @@ namespace PolygonShade
 
 		private void button_color_change_Click(object sender, EventArgs e)
 		{
-			using (Form_ColorPalette palette = new Form_ColorPalette())
-			{
-				palette.ShowDialog(this);
-			}
+			using (Form_ColorPalette f = new Form_ColorPalette()) f.ShowDialog(this);
 		}
 
 		private void button_erase_Click(object sender, EventArgs e)
