@@ -348,7 +348,7 @@ namespace ZALTEZA
 				string[] fcodelist0 = {"_", scode[0], "-", scode[1], "-", scode[2], ".dxf"};
 				filecode = string.Concat(fcodelist0);
 				abc = "正常終了";
-				return 0;
+				return tno;
 			}
 
 			

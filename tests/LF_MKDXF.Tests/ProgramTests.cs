@@ -102,6 +102,8 @@ public class ProgramTests : IDisposable
 		// A 2000 x 1500 panel starts at ((2378 - 2000) / 2, (1682 - 1500) / 2) and fits the sheet.
 		Assert.Equal(new[] { "189", "91", "189", "1591" }, new[] { first["10"], first["20"], first["11"], first["21"] });
 		Assert.Single(Directory.GetFiles(dir, "*.dxf"));
+		// A code with no items still writes its own catalogue row, not the first one.
+		Assert.Equal(new[] { "P2-X2000-Y1500", "アクリル板 2mm", "透明" }, Texts("exact.dxf"));
 	}
 
 	[Fact]
