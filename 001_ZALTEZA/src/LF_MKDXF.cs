@@ -696,7 +696,16 @@ namespace ZALTEZA
 				return flag;
 			}
 			srfile = new StreamReader(dxfheadpath, enc);
-			swfile = new StreamWriter(dxfoutpath, false, enc); 
+			try
+			{
+				swfile = new StreamWriter(dxfoutpath, false, enc); 
+			}
+			catch(IOException)
+			{
+				srfile.Close();
+				flag = false;
+				return flag;
+			}
 			string txt = srfile.ReadLine();
 			while(txt != null)
 			{

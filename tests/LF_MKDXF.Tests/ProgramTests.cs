@@ -119,6 +119,7 @@ public class ProgramTests : IDisposable
 	[InlineData(new string[0], "パラメータがありません(LF_MKDXF.exe 'code' 'dxfファイル名')", "input args[0] : null")]
 	[InlineData(new[] { "P9-X600-Y400" }, "コードエラー", "input args[0] : P9-X600-Y400")]
 	[InlineData(new[] { "P1-X600-Y40", "x", "out.dxf" }, "外径(Y)サイズエラー", "input args[2] : out.dxf")]
+	[InlineData(new[] { "P1-X600-Y400", "x", "missing/out.dxf" }, "ヘッダファイルがありません", "input args[2] : missing/out.dxf")]
 	[InlineData(new[] { "P1-X600-Y400", "a.dxf", "1", "g", "extra" }, "パラメータ指定例(LF_MKDXF.exe 'code' 'dxfファイル名')", "args.Length : 5")]
 	public void ErrorsArePrintedAndLogged(string[] args, string message, string logLine)
 	{
