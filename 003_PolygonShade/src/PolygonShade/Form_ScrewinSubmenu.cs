@@ -155,7 +155,7 @@ namespace PolygonShade
 
 		private void button_screwin_ok_sizechange_Click(object sender, EventArgs e)
 		{
-			this.DialogResult = DialogResult.OK;
+			this.DialogResult = DialogResult.Yes;
 			this.Close();
 		}
 
@@ -167,7 +167,7 @@ namespace PolygonShade
 
 		private void button_screwin_erase_andhole_Click(object sender, EventArgs e)
 		{
-			this.DialogResult = DialogResult.Abort;
+			this.DialogResult = DialogResult.No;
 			this.Close();
 		}
 
