@@ -10,7 +10,7 @@ internal partial class Module1
 	internal static unsafe Dx_Gl_Convert* GlConverter, agj, ahv, ajh, akt, amf, ans, ape, aqq, asc, ato, ava, awm, ayj, azv, bbh, bct, bef, bfr, bhd, bip, cgk, chw, cji, cku, cmg, cns, cqa, crw, dxGlConvert;
 	internal static unsafe FP_TABLE* FpTable, age, ahq, ajc, ako, ama, ann, aoz, aql, arx, atj, auv, awh, aye, azq, bbc, bco, bea, bfm, bgy, bik, bjw, cgf, chr, cjd, ckp, cmb, cnn, cpu, crr, cth, fpTable;
 	internal static unsafe GLsetting* GlSetting, agd, ahp, ajb, akn, alz, anm, aoy, aqk, arw, ati, auu, awg, ayd, azp, bbb, bcn, bdz, bfl, bgx, bij, cge, chq, cjc, cko, cma, cnm, cps, crq, glSetting;
-	// The slide-copy code of Module1.7 reads its file's GLsetting under this name; CreateGlSetting assigns it as glSetting.
+	// The slide-copy code of Module1.SlidesAndCamera.cs reads its file's GLsetting under this name; CreateGlSetting assigns it as glSetting.
 	internal static unsafe GLsetting* currentGlSetting => glSetting;
 	internal static unsafe JOININGTABLE* JoiningTable, agr, aid, ajp, alb, amn, aoa, apm, aqy, ask, atw, avi, awu, ayr, bad, bbp, bdb, ben, bfz, bhl, bix, bkj, cgs, cie, cjq, clc, cmo, coa, cqj, cse, joiningTable;
 	internal static unsafe MAIN* agy, aik, ajw, ali, amu, aoh, apt, arf, asr, aud, avp, axb, ayy, bak, bbw, bdi, beu, bgg, bhs, bje, bkq, cgz, cil, cjx, clj, cmv, coh, cqs, csl, cud, mainData;

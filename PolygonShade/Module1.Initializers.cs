@@ -1,7 +1,9 @@
 /// <summary>
-/// Runs Module1's static initializers once, in declaration order (Module1.cs, Module1.2.cs ...
-/// Module1.9.cs, Form1.decompiled.cs), as the C++/CLI module initializer did: each allocates one
-/// of the engine's globals, and RegisterExitCleanupA-C register the per-file destructors.
+/// Runs Module1's static initializers once, in declaration order (Module1.cs, Module1.Allocate.cs,
+/// Module1.CreateBlock.cs, Module1.AllocateRecord.cs, Module1.AllocateOrdinal.cs, Module1.Drawing.cs,
+/// Module1.SlidesAndCamera.cs, Module1.PartsList.cs, Module1.Sorting.cs, Module1.Scaling.cs), as the
+/// C++/CLI module initializer did: each allocates one of the engine's globals, and
+/// RegisterExitCleanupA-C register the per-file destructors.
 /// </summary>
 internal partial class Module1
 {
@@ -89,7 +91,7 @@ internal partial class Module1
 		CreateFloatingPointTable5();
 		CreateSideIndexTable5();
 
-		// Module1.2.cs
+		// Module1.Allocate.cs
 		AllocateJoiningTable();
 		AllocateDsTable();
 		AllocateDirectionTable();
@@ -169,7 +171,7 @@ internal partial class Module1
 		AllocateJoiningTable5();
 		AllocateDsTable5();
 
-		// Module1.3.cs
+		// Module1.CreateBlock.cs
 		CreateDirectionTable12();
 		CreateMouse1();
 		CreateAssemblyList12();
@@ -250,7 +252,7 @@ internal partial class Module1
 		CreateMouse5();
 		CreateAssemblyList5();
 
-		// Module1.4.cs
+		// Module1.AllocateRecord.cs
 		AllocateOverall1();
 		AllocateAccessory1();
 		AllocatePutTable1();
@@ -328,7 +330,7 @@ internal partial class Module1
 		AllocateMouseRecord4();
 		AllocateAssemblyList42();
 
-		// Module1.5.cs
+		// Module1.AllocateOrdinal.cs
 		AllocateOverallBlockFirst();
 		AllocateAccessoryBlockFirst();
 		AllocatePutTableFirst();
@@ -406,7 +408,7 @@ internal partial class Module1
 		AllocateMouseBlockFourth();
 		AllocateAssemblyListFourth();
 
-		// Module1.6.cs
+		// Module1.Drawing.cs
 		RegisterExitCleanupA();
 		RegisterExitCleanupB();
 		RegisterExitCleanupC();
@@ -429,7 +431,7 @@ internal partial class Module1
 		AllocatePartsList9();
 		AllocateSecondPartsList();
 
-		// Module1.7.cs
+		// Module1.SlidesAndCamera.cs
 		CreateMain();
 		CreateYukiBlock();
 		CreateFpTable();
@@ -450,7 +452,7 @@ internal partial class Module1
 		CreatePartsList();
 		CreateSecondPartsList();
 
-		// Module1.8.cs
+		// Module1.PartsList.cs
 		AllocateDoorClass7();
 		AllocateDxGlConvert5();
 		AllocateDimensionLine7();
@@ -514,7 +516,7 @@ internal partial class Module1
 		AllocatePartsList73();
 		AllocatePartsList83();
 
-		// Module1.9.cs
+		// Module1.Sorting.cs
 		CreateMainTable();
 		CreateYukiTable();
 		CreateFpTable9();
@@ -538,7 +540,7 @@ internal partial class Module1
 		CreateAltYukiTable();
 		CreateAltFpTable();
 
-		// Form1.decompiled.cs
+		// Module1.Scaling.cs
 		AllocateMainRecord();
 		AllocateViewRecord();
 		AllocateFingerprintTable();

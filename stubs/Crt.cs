@@ -102,8 +102,8 @@ internal partial class Module1
 		return 0;
 	}
 
-	// The per-file destructors that Module1.6 registers: they destroyed objects of the native C++
-	// runtime, of which none is held here.
+	// The per-file destructors that Module1.Drawing.cs registers: they destroyed objects of the
+	// native C++ runtime, of which none is held here.
 	internal static void ExitCleanupA() { }
 	internal static void ExitCleanupB() { }
 	internal static void ExitCleanupC() { }
