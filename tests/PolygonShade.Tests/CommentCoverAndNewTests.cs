@@ -5,8 +5,9 @@ using PolygonShade;
 using Xunit;
 using static FormsTests;
 
-// The 002 forms' own rules: the comment reset, the cover length input, and File > New's choices.
-public class Forms002Tests
+// The comment setting's, cover submenu's and File > New's own rules: the comment reset, the cover
+// length input, and File > New's choices.
+public class CommentCoverAndNewTests
 {
 	[Fact]
 	public void CommentResetEmptiesTheNotesAndKeepsTheirSizes()

@@ -6,9 +6,9 @@ using PolygonShade;
 using Xunit;
 using static FormsTests;
 
-// The 003 forms' own rules: the leg-select panel, the keypad's codes and typing, the palette's
+// Single screens' own rules: the leg-select panel, the keypad's codes and typing, the palette's
 // preview, MyForm1's switches and MyForm2's camera monitor.
-public class Forms003Tests
+public class ScreenRulesTests
 {
 	[Fact]
 	public void LegSelectCloseHidesItsPanel()
