@@ -12,7 +12,7 @@ namespace PolygonShade
     {
         /// <summary>
         /// Each of the sixty user-colour handlers follows this shape: it hands the key event and
-        /// the box's current text, before the key is applied, to Module1.dpo, so every red, green,
+        /// the box's current text, before the key is applied, to Module1.FilterDecimalKey2, so every red, green,
         /// blue, reflect, gloss and trans box is screened by the same rule. Keep new boxes wired
         /// the same way so that screening stays uniform.
         /// </summary>
@@ -20,272 +20,272 @@ namespace PolygonShade
         {
             // The text passed is the content before this keystroke, because KeyPress fires before
             // the character is inserted into the box.
-            Module1.dpo(e, this.textBox_c1_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c1_r.Text);
         }
 
         private void textBox_c1_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c1_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c1_g.Text);
         }
 
         private void textBox_c1_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c1_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c1_b.Text);
         }
 
         private void textBox_c1_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c1_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c1_reflect.Text);
         }
 
         private void textBox_c1_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c1_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c1_gloss.Text);
         }
 
         private void textBox_c1_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c1_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c1_trans.Text);
         }
 
         private void textBox_c2_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c2_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c2_r.Text);
         }
 
         private void textBox_c2_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c2_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c2_g.Text);
         }
 
         private void textBox_c2_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c2_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c2_b.Text);
         }
 
         private void textBox_c2_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c2_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c2_reflect.Text);
         }
 
         private void textBox_c2_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c2_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c2_gloss.Text);
         }
 
         private void textBox_c2_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c2_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c2_trans.Text);
         }
 
         private void textBox_c3_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c3_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c3_r.Text);
         }
 
         private void textBox_c3_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c3_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c3_g.Text);
         }
 
         private void textBox_c3_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c3_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c3_b.Text);
         }
 
         private void textBox_c3_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c3_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c3_reflect.Text);
         }
 
         private void textBox_c3_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c3_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c3_gloss.Text);
         }
 
         private void textBox_c3_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c3_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c3_trans.Text);
         }
 
         private void textBox_c4_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c4_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c4_r.Text);
         }
 
         private void textBox_c4_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c4_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c4_g.Text);
         }
 
         private void textBox_c4_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c4_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c4_b.Text);
         }
 
         private void textBox_c4_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c4_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c4_reflect.Text);
         }
 
         private void textBox_c4_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c4_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c4_gloss.Text);
         }
 
         private void textBox_c4_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c4_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c4_trans.Text);
         }
 
         private void textBox_c5_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c5_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c5_r.Text);
         }
 
         private void textBox_c5_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c5_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c5_g.Text);
         }
 
         private void textBox_c5_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c5_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c5_b.Text);
         }
 
         private void textBox_c5_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c5_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c5_reflect.Text);
         }
 
         private void textBox_c5_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c5_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c5_gloss.Text);
         }
 
         private void textBox_c5_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c5_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c5_trans.Text);
         }
 
         private void textBox_c6_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c6_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c6_r.Text);
         }
 
         private void textBox_c6_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c6_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c6_g.Text);
         }
 
         private void textBox_c6_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c6_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c6_b.Text);
         }
 
         private void textBox_c6_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c6_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c6_reflect.Text);
         }
 
         private void textBox_c6_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c6_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c6_gloss.Text);
         }
 
         private void textBox_c6_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c6_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c6_trans.Text);
         }
 
         private void textBox_c7_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c7_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c7_r.Text);
         }
 
         private void textBox_c7_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c7_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c7_g.Text);
         }
 
         private void textBox_c7_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c7_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c7_b.Text);
         }
 
         private void textBox_c7_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c7_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c7_reflect.Text);
         }
 
         private void textBox_c7_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c7_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c7_gloss.Text);
         }
 
         private void textBox_c7_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c7_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c7_trans.Text);
         }
 
         private void textBox_c8_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c8_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c8_r.Text);
         }
 
         private void textBox_c8_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c8_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c8_g.Text);
         }
 
         private void textBox_c8_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c8_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c8_b.Text);
         }
 
         private void textBox_c8_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c8_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c8_reflect.Text);
         }
 
         private void textBox_c8_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c8_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c8_gloss.Text);
         }
 
         private void textBox_c8_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c8_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c8_trans.Text);
         }
 
         private void textBox_c9_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c9_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c9_r.Text);
         }
 
         private void textBox_c9_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c9_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c9_g.Text);
         }
 
         private void textBox_c9_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c9_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c9_b.Text);
         }
 
         private void textBox_c9_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c9_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c9_reflect.Text);
         }
 
         private void textBox_c9_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c9_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c9_gloss.Text);
         }
 
         private void textBox_c9_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c9_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c9_trans.Text);
         }
 
         /// <summary>
@@ -294,32 +294,32 @@ namespace PolygonShade
         /// </summary>
         private void textBox_c10_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c10_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c10_r.Text);
         }
 
         private void textBox_c10_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c10_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c10_g.Text);
         }
 
         private void textBox_c10_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c10_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c10_b.Text);
         }
 
         private void textBox_c10_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c10_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c10_reflect.Text);
         }
 
         private void textBox_c10_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c10_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c10_gloss.Text);
         }
 
         private void textBox_c10_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c10_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c10_trans.Text);
         }
 
         // 最小最大値チェック
@@ -393,301 +393,301 @@ namespace PolygonShade
 
         /// <summary>
         /// The sixty system-colour handlers mirror the user-colour ones, passing each sys box's
-        /// pre-keystroke text to Module1.dpo.
+        /// pre-keystroke text to Module1.FilterDecimalKey2.
         /// </summary>
         private void textBox_c1_sys_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c1_sys_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c1_sys_r.Text);
         }
 
         private void textBox_c1_sys_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c1_sys_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c1_sys_g.Text);
         }
 
         private void textBox_c1_sys_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c1_sys_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c1_sys_b.Text);
         }
 
         private void textBox_c1_sys_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c1_sys_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c1_sys_reflect.Text);
         }
 
         private void textBox_c1_sys_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c1_sys_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c1_sys_gloss.Text);
         }
 
         private void textBox_c1_sys_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c1_sys_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c1_sys_trans.Text);
         }
 
         private void textBox_c2_sys_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c2_sys_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c2_sys_r.Text);
         }
 
         private void textBox_c2_sys_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c2_sys_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c2_sys_g.Text);
         }
 
         private void textBox_c2_sys_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c2_sys_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c2_sys_b.Text);
         }
 
         private void textBox_c2_sys_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c2_sys_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c2_sys_reflect.Text);
         }
 
         private void textBox_c2_sys_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c2_sys_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c2_sys_gloss.Text);
         }
 
         private void textBox_c2_sys_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c2_sys_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c2_sys_trans.Text);
         }
 
         private void textBox_c3_sys_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c3_sys_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c3_sys_r.Text);
         }
 
         private void textBox_c3_sys_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c3_sys_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c3_sys_g.Text);
         }
 
         private void textBox_c3_sys_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c3_sys_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c3_sys_b.Text);
         }
 
         private void textBox_c3_sys_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c3_sys_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c3_sys_reflect.Text);
         }
 
         private void textBox_c3_sys_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c3_sys_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c3_sys_gloss.Text);
         }
 
         private void textBox_c3_sys_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c3_sys_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c3_sys_trans.Text);
         }
 
         private void textBox_c4_sys_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c4_sys_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c4_sys_r.Text);
         }
 
         private void textBox_c4_sys_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c4_sys_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c4_sys_g.Text);
         }
 
         private void textBox_c4_sys_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c4_sys_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c4_sys_b.Text);
         }
 
         private void textBox_c4_sys_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c4_sys_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c4_sys_reflect.Text);
         }
 
         private void textBox_c4_sys_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c4_sys_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c4_sys_gloss.Text);
         }
 
         private void textBox_c4_sys_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c4_sys_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c4_sys_trans.Text);
         }
 
         private void textBox_c5_sys_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c5_sys_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c5_sys_r.Text);
         }
 
         private void textBox_c5_sys_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c5_sys_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c5_sys_g.Text);
         }
 
         private void textBox_c5_sys_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c5_sys_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c5_sys_b.Text);
         }
 
         private void textBox_c5_sys_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c5_sys_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c5_sys_reflect.Text);
         }
 
         private void textBox_c5_sys_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c5_sys_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c5_sys_gloss.Text);
         }
 
         private void textBox_c5_sys_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c5_sys_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c5_sys_trans.Text);
         }
 
         private void textBox_c6_sys_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c6_sys_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c6_sys_r.Text);
         }
 
         private void textBox_c6_sys_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c6_sys_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c6_sys_g.Text);
         }
 
         private void textBox_c6_sys_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c6_sys_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c6_sys_b.Text);
         }
 
         private void textBox_c6_sys_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c6_sys_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c6_sys_reflect.Text);
         }
 
         private void textBox_c6_sys_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c6_sys_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c6_sys_gloss.Text);
         }
 
         private void textBox_c6_sys_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c6_sys_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c6_sys_trans.Text);
         }
 
         private void textBox_c7_sys_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c7_sys_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c7_sys_r.Text);
         }
 
         private void textBox_c7_sys_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c7_sys_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c7_sys_g.Text);
         }
 
         private void textBox_c7_sys_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c7_sys_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c7_sys_b.Text);
         }
 
         private void textBox_c7_sys_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c7_sys_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c7_sys_reflect.Text);
         }
 
         private void textBox_c7_sys_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c7_sys_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c7_sys_gloss.Text);
         }
 
         private void textBox_c7_sys_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c7_sys_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c7_sys_trans.Text);
         }
 
         private void textBox_c8_sys_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c8_sys_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c8_sys_r.Text);
         }
 
         private void textBox_c8_sys_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c8_sys_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c8_sys_g.Text);
         }
 
         private void textBox_c8_sys_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c8_sys_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c8_sys_b.Text);
         }
 
         private void textBox_c8_sys_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c8_sys_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c8_sys_reflect.Text);
         }
 
         private void textBox_c8_sys_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c8_sys_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c8_sys_gloss.Text);
         }
 
         private void textBox_c8_sys_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c8_sys_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c8_sys_trans.Text);
         }
 
         private void textBox_c9_sys_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c9_sys_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c9_sys_r.Text);
         }
 
         private void textBox_c9_sys_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c9_sys_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c9_sys_g.Text);
         }
 
         private void textBox_c9_sys_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c9_sys_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c9_sys_b.Text);
         }
 
         private void textBox_c9_sys_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c9_sys_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c9_sys_reflect.Text);
         }
 
         private void textBox_c9_sys_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c9_sys_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c9_sys_gloss.Text);
         }
 
         private void textBox_c9_sys_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c9_sys_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c9_sys_trans.Text);
         }
 
         private void textBox_c10_sys_g_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c10_sys_g.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c10_sys_g.Text);
         }
 
         private void textBox_c10_sys_b_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c10_sys_b.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c10_sys_b.Text);
         }
 
         private void textBox_c10_sys_reflect_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c10_sys_reflect.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c10_sys_reflect.Text);
         }
 
         private void textBox_c10_sys_gloss_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c10_sys_gloss.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c10_sys_gloss.Text);
         }
 
         private void textBox_c10_sys_trans_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c10_sys_trans.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c10_sys_trans.Text);
         }
 
         /// <summary>
@@ -696,7 +696,7 @@ namespace PolygonShade
         /// </summary>
         private void textBox_c10_sys_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Module1.dpo(e, this.textBox_c10_sys_r.Text);
+            Module1.FilterDecimalKey2(e, this.textBox_c10_sys_r.Text);
         }
 
         private void tabControl2_SelectedIndexChanged(object sender, EventArgs e)

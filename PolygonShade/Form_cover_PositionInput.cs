@@ -253,9 +253,9 @@ namespace PolygonShade
 
 		private void textBox_input_position_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			// Each key press goes to Module1.emo with the box's current text, before WinForms
+			// Each key press goes to Module1.FilterDecimalKey2 with the box's current text, before WinForms
 			// inserts the typed character.
-			Module1.emo(e, this.textBox_input_position.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_input_position.Text);
 			// Keeps this form reachable until the handler has finished with its text box.
 			GC.KeepAlive(this);
 		}

@@ -85,9 +85,6 @@ internal partial class Module1
 		return RoundToDigits(y, a, digits) == RoundToDigits(y, b, digits);
 	}
 
-	internal static void fut(KeyPressEventArgs e, string t) => FilterDecimalKey2(e, t);
-	internal static void dpo(KeyPressEventArgs e, string t) => FilterDecimalKey2(e, t);
-	internal static void emo(KeyPressEventArgs e, string t) => FilterDecimalKey2(e, t);
 	internal static void ValidateDecimalKeyPress(KeyPressEventArgs e, string t) => FilterDecimalKey2(e, t);
 	internal static void ValidateDecimalKeyPress2(KeyPressEventArgs e, string t) => FilterDecimalKey2(e, t);
 	internal static void ValidateDecimalKeyPress3(KeyPressEventArgs e, string t) => FilterDecimalKey2(e, t);

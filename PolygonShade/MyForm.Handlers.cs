@@ -69,7 +69,7 @@ namespace PolygonShade
 			// KeyPress fires before the typed character reaches the box, so the Text passed here
 			// is the value without the new key. The event args are passed along so the callee can
 			// set Handled and drop the key. All the numeric boxes below follow this same pattern.
-			Module1.fut(e, this.textBox_dl_length.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_dl_length.Text);
 		}
 		private void information_on()
 		{
@@ -84,313 +84,313 @@ namespace PolygonShade
 		{
 			// Each light has x, y, z and power boxes, and each one is wired the same way. A new
 			// light box needs its own handler like these.
-			Module1.fut(e, this.textBox_L1_x.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L1_x.Text);
 		}
 		private void textBox_L1_y_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L1_y.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L1_y.Text);
 		}
 		private void textBox_L1_z_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L1_z.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L1_z.Text);
 		}
 		private void textBox_L2_x_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L2_x.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L2_x.Text);
 		}
 		private void textBox_L2_y_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L2_y.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L2_y.Text);
 		}
 		private void textBox_L2_z_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L2_z.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L2_z.Text);
 		}
 		private void textBox_L3_x_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L3_x.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L3_x.Text);
 		}
 		private void textBox_L3_y_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L3_y.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L3_y.Text);
 		}
 		private void textBox_L3_z_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L3_z.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L3_z.Text);
 		}
 		private void textBox_L4_x_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L4_x.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L4_x.Text);
 		}
 		private void textBox_L4_y_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L4_y.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L4_y.Text);
 		}
 		private void textBox_L4_z_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L4_z.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L4_z.Text);
 		}
 		private void textBox_L1_power_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L1_power.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L1_power.Text);
 		}
 		private void textBox_L2_power_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L2_power.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L2_power.Text);
 		}
 		private void textBox_L3_power_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L3_power.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L3_power.Text);
 		}
 		private void textBox_L4_power_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L4_power.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L4_power.Text);
 		}
 		private void textBox_ambient_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_ambient.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_ambient.Text);
 		}
 		private void textBox_c1_r_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			// Every colour slot, 1 to 10, has r, g, b, reflect, gloss and trans boxes, and all of
 			// them use the same call. A missed handler would leave that box unchecked.
-			Module1.fut(e, this.textBox_c1_r.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c1_r.Text);
 		}
 		private void textBox_c2_r_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c2_r.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c2_r.Text);
 		}
 		private void textBox_c3_r_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c3_r.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c3_r.Text);
 		}
 		private void textBox_c4_r_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c4_r.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c4_r.Text);
 		}
 		private void textBox_c5_r_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c5_r.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c5_r.Text);
 		}
 		private void textBox_c6_r_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c6_r.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c6_r.Text);
 		}
 		private void textBox_c7_r_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c7_r.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c7_r.Text);
 		}
 		private void textBox_c8_r_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c8_r.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c8_r.Text);
 		}
 		private void textBox_c9_r_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c9_r.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c9_r.Text);
 		}
 		private void textBox_c10_r_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c10_r.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c10_r.Text);
 		}
 		private void textBox_c1_g_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c1_g.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c1_g.Text);
 		}
 		private void textBox_c2_g_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c2_g.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c2_g.Text);
 		}
 		private void textBox_c3_g_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c3_g.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c3_g.Text);
 		}
 		private void textBox_c4_g_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c4_g.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c4_g.Text);
 		}
 		private void textBox_c5_g_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c5_g.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c5_g.Text);
 		}
 		private void textBox_c6_g_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c6_g.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c6_g.Text);
 		}
 		private void textBox_c7_g_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c7_g.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c7_g.Text);
 		}
 		private void textBox_c8_g_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c8_g.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c8_g.Text);
 		}
 		private void textBox_c9_g_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c9_g.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c9_g.Text);
 		}
 		private void textBox_c10_g_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c10_g.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c10_g.Text);
 		}
 		private void textBox_c1_b_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c1_b.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c1_b.Text);
 		}
 		private void textBox_c2_b_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c2_b.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c2_b.Text);
 		}
 		private void textBox_c3_b_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c3_b.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c3_b.Text);
 		}
 		private void textBox_c4_b_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c4_b.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c4_b.Text);
 		}
 		private void textBox_c5_b_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c5_b.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c5_b.Text);
 		}
 		private void textBox_c6_b_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c6_b.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c6_b.Text);
 		}
 		private void textBox_c7_b_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c7_b.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c7_b.Text);
 		}
 		private void textBox_c8_b_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c8_b.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c8_b.Text);
 		}
 		private void textBox_c9_b_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c9_b.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c9_b.Text);
 		}
 		private void textBox_c10_b_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c10_b.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c10_b.Text);
 		}
 		private void textBox_c1_reflect_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c1_reflect.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c1_reflect.Text);
 		}
 		private void textBox_c2_reflect_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c2_reflect.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c2_reflect.Text);
 		}
 		private void textBox_c3_reflect_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c3_reflect.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c3_reflect.Text);
 		}
 		private void textBox_c4_reflect_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c4_reflect.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c4_reflect.Text);
 		}
 		private void textBox_c5_reflect_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c5_reflect.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c5_reflect.Text);
 		}
 		private void textBox_c6_reflect_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c6_reflect.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c6_reflect.Text);
 		}
 		private void textBox_c7_reflect_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c7_reflect.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c7_reflect.Text);
 		}
 		private void textBox_c8_reflect_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c8_reflect.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c8_reflect.Text);
 		}
 		private void textBox_c9_reflect_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c9_reflect.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c9_reflect.Text);
 		}
 		private void textBox_c10_reflect_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c10_reflect.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c10_reflect.Text);
 		}
 		private void textBox_c1_gloss_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c1_gloss.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c1_gloss.Text);
 		}
 		private void textBox_c2_gloss_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c2_gloss.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c2_gloss.Text);
 		}
 		private void textBox_c3_gloss_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c3_gloss.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c3_gloss.Text);
 		}
 		private void textBox_c4_gloss_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c4_gloss.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c4_gloss.Text);
 		}
 		private void textBox_c5_gloss_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c5_gloss.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c5_gloss.Text);
 		}
 		private void textBox_c6_gloss_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c6_gloss.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c6_gloss.Text);
 		}
 		private void textBox_c7_gloss_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c7_gloss.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c7_gloss.Text);
 		}
 		private void textBox_c8_gloss_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c8_gloss.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c8_gloss.Text);
 		}
 		private void textBox_c9_gloss_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c9_gloss.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c9_gloss.Text);
 		}
 		private void textBox_c10_gloss_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c10_gloss.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c10_gloss.Text);
 		}
 		private void textBox_c1_trans_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c1_trans.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c1_trans.Text);
 		}
 		private void textBox_c2_trans_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c2_trans.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c2_trans.Text);
 		}
 		private void textBox_c3_trans_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c3_trans.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c3_trans.Text);
 		}
 		private void textBox_c4_trans_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c4_trans.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c4_trans.Text);
 		}
 		private void textBox_c5_trans_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c5_trans.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c5_trans.Text);
 		}
 		private void textBox_c6_trans_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c6_trans.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c6_trans.Text);
 		}
 		private void textBox_c7_trans_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c7_trans.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c7_trans.Text);
 		}
 		private void textBox_c8_trans_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c8_trans.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c8_trans.Text);
 		}
 		private void textBox_c9_trans_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c9_trans.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c9_trans.Text);
 		}
 		private void textBox_c10_trans_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_c10_trans.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_c10_trans.Text);
 		}
 		private void listBox_ps1_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e)
 		{
@@ -536,36 +536,36 @@ namespace PolygonShade
 
 		private void textBox_size_w_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_size_w.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_size_w.Text);
 		}
 		private void textBox_size_h_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_size_h.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_size_h.Text);
 		}
 		private void textBox_size_d_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_size_d.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_size_d.Text);
 		}
 		private void textBox_size_t_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_size_t.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_size_t.Text);
 		}
 		private void textBox_size_c_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_size_c.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_size_c.Text);
 		}
 
 		private void textBox_lambert_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_lambert.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_lambert.Text);
 		}
 		private void textBox_spec_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_spec.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_spec.Text);
 		}
 		private void textBox_gloss_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_gloss.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_gloss.Text);
 		}
 		
 		private void savePartsListToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -574,11 +574,11 @@ namespace PolygonShade
 
 		private void textBox_m_speed_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_m_speed.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_m_speed.Text);
 		}
 		private void textBox_away_dot_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_away_dot.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_away_dot.Text);
 		}
 		
 		private void button_guide_close_Click(object sender, System.EventArgs e)
@@ -596,24 +596,24 @@ namespace PolygonShade
 		}
 		private void textBox_L5_x_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L5_x.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L5_x.Text);
 		}
 		private void textBox_L5_y_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L5_y.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L5_y.Text);
 		}
 		private void textBox_L5_z_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L5_z.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L5_z.Text);
 		}
 		private void textBox_L5_power_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_L5_power.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_L5_power.Text);
 		}
 
 		private void textBox_inputoffset_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			Module1.fut(e, this.textBox_inputoffset.Text);
+			Module1.FilterDecimalKey2(e, this.textBox_inputoffset.Text);
 		}
 		
 		private void textBox_inputoffset_TextChanged(object sender, System.EventArgs e)

@@ -301,7 +301,7 @@ namespace PolygonShade
         {
 
             //textBox_dialogbox_lengthに入力されたキーを判定
-            Module1.dpo(e,textBox_dialogbox_length.Text);
+            Module1.FilterDecimalKey2(e,textBox_dialogbox_length.Text);
 
         }
 

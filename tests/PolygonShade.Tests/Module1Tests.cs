@@ -161,7 +161,7 @@ public class Module1Tests
 	public void KeyFilterTakesDigitsControlKeysAndOnePoint(char key, string text, bool swallowed)
 	{
 		KeyPressEventArgs e = new KeyPressEventArgs(key);
-		Module1.fut(e, text);
+		Module1.FilterDecimalKey2(e, text);
 		Assert.Equal(swallowed, e.Handled);
 	}
 }
