@@ -46,7 +46,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reserves 96 bytes for a DSTABLE, initialised by dog, into ane. It follows the same reserve,
+    /// Reserves 96 bytes for a DSTABLE, initialised by ConstructDsTable, into ane. It follows the same reserve,
     /// initialise and release-on-throw pattern as AllocateJoiningTable.
     /// </summary>
     internal static unsafe void AllocateDsTable()
@@ -57,7 +57,7 @@ internal partial class Module1
         {
             if (AmpDST != null)
             {
-                ane =  dog(AmpDST);
+                ane =  ConstructDsTable(AmpDST);
             }
             else
             {
@@ -75,7 +75,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reserves 72 bytes for a DIRECTIONTABLE, initialised by dnf, into amq.
+    /// Reserves 72 bytes for a DIRECTIONTABLE, initialised by ConstructDirectionTable, into amq.
     /// </summary>
     internal static unsafe void AllocateDirectionTable()
     {
@@ -85,7 +85,7 @@ internal partial class Module1
         {
             if (AmpDT != null)
             {
-                amq =  dnf(AmpDT);
+                amq =  ConstructDirectionTable(AmpDT);
             }
             else
             {
@@ -103,7 +103,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reserves 424 bytes for a MOUSE block, initialised by flt, into alw.
+    /// Reserves 424 bytes for a MOUSE block, initialised by InitMouse, into alw.
     /// </summary>
     internal static unsafe void AllocateMouse()
     {
@@ -113,7 +113,7 @@ internal partial class Module1
         {
             if (AmpMSP != null)
             {
-                alw =  flt(AmpMSP);
+                alw =  InitMouse(AmpMSP);
             }
             else
             {
@@ -131,7 +131,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reserves only 1 byte for the ASSEMBLYLIST. Whatever dbe returns is stored in amx. The delete
+    /// Reserves only 1 byte for the ASSEMBLYLIST. Whatever ConstructAssemblyList returns is stored in amx. The delete
     /// call must repeat the same 1u.
     /// </summary>
     internal static unsafe void AllocateAssemblyList()
@@ -142,7 +142,7 @@ internal partial class Module1
         {
             if (AmpASSYL != null)
             {
-                amx =  dbe(AmpASSYL);
+                amx =  ConstructAssemblyList(AmpASSYL);
             }
             else
             {
@@ -188,7 +188,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reserves 1 byte for the ACCESSORY block, initialised by cwd, into amk. The release size must
+    /// Reserves 1 byte for the ACCESSORY block, initialised by ConstructAccessory, into amk. The release size must
     /// match it.
     /// </summary>
     internal static unsafe void AllocateAccessory()
@@ -199,7 +199,7 @@ internal partial class Module1
         {
             if (AmpAcs != null)
             {
-                amk =  cwd(AmpAcs);
+                amk =  ConstructAccessory(AmpAcs);
             }
             else
             {
@@ -245,7 +245,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reserves the drawing settings block and stores the result of ezy in alz. This is the largest
+    /// Reserves the drawing settings block and stores the result of ConstructGlSetting in alz. This is the largest
     /// allocation in the file.
     /// </summary>
     internal static unsafe void AllocateGlSetting()
@@ -259,7 +259,7 @@ internal partial class Module1
         {
             if (AmpGLset != null)
             {
-                alz =  ezy(AmpGLset);
+                alz =  ConstructGlSetting(AmpGLset);
             }
             else
             {
@@ -308,7 +308,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reserves 38880 bytes for a DOOR_CLASS, initialised by doa, into amc.
+    /// Reserves 38880 bytes for a DOOR_CLASS, initialised by ConstructDoorClass, into amc.
     /// </summary>
     internal static unsafe void AllocateDoorClass()
     {
@@ -318,7 +318,7 @@ internal partial class Module1
         {
             if (AmpDC != null)
             {
-                amc =  doa(AmpDC);
+                amc =  ConstructDoorClass(AmpDC);
             }
             else
             {
@@ -336,7 +336,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reserves 48 bytes for a Dx_Gl_Convert block, initialised by doi, into amf.
+    /// Reserves 48 bytes for a Dx_Gl_Convert block, initialised by ConstructDxGlConvert, into amf.
     /// </summary>
     internal static unsafe void AllocateDxGlConvert()
     {
@@ -346,7 +346,7 @@ internal partial class Module1
         {
             if (AmpDGC != null)
             {
-                amf =  doi(AmpDGC);
+                amf =  ConstructDxGlConvert(AmpDGC);
             }
             else
             {
@@ -364,7 +364,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reserves 1 byte for the DimensionLine block, initialised by dmt, into amh.
+    /// Reserves 1 byte for the DimensionLine block, initialised by ConstructDimensionLine, into amh.
     /// </summary>
     internal static unsafe void AllocateDimensionLine()
     {
@@ -374,7 +374,7 @@ internal partial class Module1
         {
             if (AmpDimLine != null)
             {
-                amh =  dmt(AmpDimLine);
+                amh =  ConstructDimensionLine(AmpDimLine);
             }
             else
             {
@@ -392,7 +392,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reserves 328 bytes for a PARTSLIST, initialised by frv, into alu. AllocatePartsList2 through
+    /// Reserves 328 bytes for a PARTSLIST, initialised by ConstructPartsList, into alu. AllocatePartsList2 through
     /// AllocatePartsList8 build further separate lists of the same size, each into its own field.
     /// </summary>
     internal static unsafe void AllocatePartsList()
@@ -403,7 +403,7 @@ internal partial class Module1
         {
             if (AmpRPT != null)
             {
-                alu =  frv(AmpRPT);
+                alu =  ConstructPartsList(AmpRPT);
             }
             else
             {
@@ -432,7 +432,7 @@ internal partial class Module1
         {
             if (AmpRPT != null)
             {
-                aly =  frv(AmpRPT);
+                aly =  ConstructPartsList(AmpRPT);
             }
             else
             {
@@ -450,7 +450,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reserves 20 bytes for the MAIN block, initialised by fjw, into aoh.
+    /// Reserves 20 bytes for the MAIN block, initialised by ConstructMain, into aoh.
     /// </summary>
     internal static unsafe void AllocateMain()
     {
@@ -460,7 +460,7 @@ internal partial class Module1
         {
             if (AmpMN != null)
             {
-                aoh =  fjw(AmpMN);
+                aoh =  ConstructMain(AmpMN);
             }
             else
             {
@@ -478,7 +478,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reserves 96 bytes for a YukiBlock, initialised by fwz, into ani.
+    /// Reserves 96 bytes for a YukiBlock, initialised by ConstructYukiBlock, into ani.
     /// </summary>
     internal static unsafe void AllocateYuki()
     {
@@ -488,7 +488,7 @@ internal partial class Module1
         {
             if (AmpYUKI != null)
             {
-                ani =  fwz(AmpYUKI);
+                ani =  ConstructYukiBlock(AmpYUKI);
             }
             else
             {
@@ -599,7 +599,7 @@ internal partial class Module1
         {
             if (AmpDST != null)
             {
-                aoq =  dog(AmpDST);
+                aoq =  ConstructDsTable(AmpDST);
             }
             else
             {
@@ -624,7 +624,7 @@ internal partial class Module1
         {
             if (AmpDT != null)
             {
-                aod =  dnf(AmpDT);
+                aod =  ConstructDirectionTable(AmpDT);
             }
             else
             {
@@ -649,7 +649,7 @@ internal partial class Module1
         {
             if (AmpMSP != null)
             {
-                anj =  flt(AmpMSP);
+                anj =  InitMouse(AmpMSP);
             }
             else
             {
@@ -674,7 +674,7 @@ internal partial class Module1
         {
             if (AmpASSYL != null)
             {
-                aok =  dbe(AmpASSYL);
+                aok =  ConstructAssemblyList(AmpASSYL);
             }
             else
             {
@@ -724,7 +724,7 @@ internal partial class Module1
         {
             if (AmpAcs != null)
             {
-                anx =  cwd(AmpAcs);
+                anx =  ConstructAccessory(AmpAcs);
             }
             else
             {
@@ -776,7 +776,7 @@ internal partial class Module1
         {
             if (AmpGLset != null)
             {
-                anm =  ezy(AmpGLset);
+                anm =  ConstructGlSetting(AmpGLset);
             }
             else
             {
@@ -826,7 +826,7 @@ internal partial class Module1
         {
             if (AmpDC != null)
             {
-                anp =  doa(AmpDC);
+                anp =  ConstructDoorClass(AmpDC);
             }
             else
             {
@@ -851,7 +851,7 @@ internal partial class Module1
         {
             if (AmpDGC != null)
             {
-                ans =  doi(AmpDGC);
+                ans =  ConstructDxGlConvert(AmpDGC);
             }
             else
             {
@@ -876,7 +876,7 @@ internal partial class Module1
         {
             if (AmpDimLine != null)
             {
-                anu =  dmt(AmpDimLine);
+                anu =  ConstructDimensionLine(AmpDimLine);
             }
             else
             {
@@ -905,7 +905,7 @@ internal partial class Module1
         {
             if (AmpRPT != null)
             {
-                anh =  frv(AmpRPT);
+                anh =  ConstructPartsList(AmpRPT);
             }
             else
             {
@@ -930,7 +930,7 @@ internal partial class Module1
         {
             if (AmpRPT != null)
             {
-                anl =  frv(AmpRPT);
+                anl =  ConstructPartsList(AmpRPT);
             }
             else
             {
@@ -955,7 +955,7 @@ internal partial class Module1
         {
             if (AmpMN != null)
             {
-                apt =  fjw(AmpMN);
+                apt =  ConstructMain(AmpMN);
             }
             else
             {
@@ -980,7 +980,7 @@ internal partial class Module1
         {
             if (AmpYUKI != null)
             {
-                aou =  fwz(AmpYUKI);
+                aou =  ConstructYukiBlock(AmpYUKI);
             }
             else
             {
@@ -1084,7 +1084,7 @@ internal partial class Module1
         {
             if (AmpDST != null)
             {
-                aqc =  dog(AmpDST);
+                aqc =  ConstructDsTable(AmpDST);
             }
             else
             {
@@ -1109,7 +1109,7 @@ internal partial class Module1
         {
             if (AmpDT != null)
             {
-                app =  dnf(AmpDT);
+                app =  ConstructDirectionTable(AmpDT);
             }
             else
             {
@@ -1134,7 +1134,7 @@ internal partial class Module1
         {
             if (AmpMSP != null)
             {
-                aov =  flt(AmpMSP);
+                aov =  InitMouse(AmpMSP);
             }
             else
             {
@@ -1159,7 +1159,7 @@ internal partial class Module1
         {
             if (AmpASSYL != null)
             {
-                apw =  dbe(AmpASSYL);
+                apw =  ConstructAssemblyList(AmpASSYL);
             }
             else
             {
@@ -1209,7 +1209,7 @@ internal partial class Module1
         {
             if (AmpAcs != null)
             {
-                apj =  cwd(AmpAcs);
+                apj =  ConstructAccessory(AmpAcs);
             }
             else
             {
@@ -1260,7 +1260,7 @@ internal partial class Module1
         {
             if (AmpGLset != null)
             {
-                aoy =  ezy(AmpGLset);
+                aoy =  ConstructGlSetting(AmpGLset);
             }
             else
             {
@@ -1310,7 +1310,7 @@ internal partial class Module1
         {
             if (AmpDC != null)
             {
-                apb =  doa(AmpDC);
+                apb =  ConstructDoorClass(AmpDC);
             }
             else
             {
@@ -1335,7 +1335,7 @@ internal partial class Module1
         {
             if (AmpDGC != null)
             {
-                ape =  doi(AmpDGC);
+                ape =  ConstructDxGlConvert(AmpDGC);
             }
             else
             {
@@ -1360,7 +1360,7 @@ internal partial class Module1
         {
             if (AmpDimLine != null)
             {
-                apg =  dmt(AmpDimLine);
+                apg =  ConstructDimensionLine(AmpDimLine);
             }
             else
             {
@@ -1388,7 +1388,7 @@ internal partial class Module1
         {
             if (AmpRPT != null)
             {
-                aot =  frv(AmpRPT);
+                aot =  ConstructPartsList(AmpRPT);
             }
             else
             {
@@ -1413,7 +1413,7 @@ internal partial class Module1
         {
             if (AmpRPT != null)
             {
-                aox =  frv(AmpRPT);
+                aox =  ConstructPartsList(AmpRPT);
             }
             else
             {
@@ -1460,7 +1460,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Third MAIN block, for arf. It is 20 bytes like the other fjw calls.
+    /// Third MAIN block, for arf. It is 20 bytes like the other ConstructMain calls.
     /// </summary>
     internal static unsafe void AllocateMain3()
     {
@@ -1470,7 +1470,7 @@ internal partial class Module1
         {
             if (AmpMN != null)
             {
-                arf =  fjw(AmpMN);
+                arf =  ConstructMain(AmpMN);
             }
             else
             {
@@ -1495,7 +1495,7 @@ internal partial class Module1
         {
             if (AmpYUKI != null)
             {
-                aqg =  fwz(AmpYUKI);
+                aqg =  ConstructYukiBlock(AmpYUKI);
             }
             else
             {
@@ -1598,7 +1598,7 @@ internal partial class Module1
         {
             if (AmpDST != null)
             {
-                aro =  dog(AmpDST);
+                aro =  ConstructDsTable(AmpDST);
             }
             else
             {
@@ -1623,7 +1623,7 @@ internal partial class Module1
         {
             if (AmpDT != null)
             {
-                arb =  dnf(AmpDT);
+                arb =  ConstructDirectionTable(AmpDT);
             }
             else
             {
@@ -1648,7 +1648,7 @@ internal partial class Module1
         {
             if (AmpMSP != null)
             {
-                aqh =  flt(AmpMSP);
+                aqh =  InitMouse(AmpMSP);
             }
             else
             {
@@ -1673,7 +1673,7 @@ internal partial class Module1
         {
             if (AmpASSYL != null)
             {
-                ari =  dbe(AmpASSYL);
+                ari =  ConstructAssemblyList(AmpASSYL);
             }
             else
             {
@@ -1723,7 +1723,7 @@ internal partial class Module1
         {
             if (AmpAcs != null)
             {
-                aqv =  cwd(AmpAcs);
+                aqv =  ConstructAccessory(AmpAcs);
             }
             else
             {
@@ -1774,7 +1774,7 @@ internal partial class Module1
         {
             if (AmpGLset != null)
             {
-                aqk =  ezy(AmpGLset);
+                aqk =  ConstructGlSetting(AmpGLset);
             }
             else
             {
@@ -1824,7 +1824,7 @@ internal partial class Module1
         {
             if (AmpDC != null)
             {
-                aqn =  doa(AmpDC);
+                aqn =  ConstructDoorClass(AmpDC);
             }
             else
             {
@@ -1849,7 +1849,7 @@ internal partial class Module1
         {
             if (AmpDGC != null)
             {
-                aqq =  doi(AmpDGC);
+                aqq =  ConstructDxGlConvert(AmpDGC);
             }
             else
             {
@@ -1874,7 +1874,7 @@ internal partial class Module1
         {
             if (AmpDimLine != null)
             {
-                aqs =  dmt(AmpDimLine);
+                aqs =  ConstructDimensionLine(AmpDimLine);
             }
             else
             {
@@ -1902,7 +1902,7 @@ internal partial class Module1
         {
             if (AmpRPT != null)
             {
-                aqf =  frv(AmpRPT);
+                aqf =  ConstructPartsList(AmpRPT);
             }
             else
             {
@@ -1927,7 +1927,7 @@ internal partial class Module1
         {
             if (AmpRPT != null)
             {
-                aqj =  frv(AmpRPT);
+                aqj =  ConstructPartsList(AmpRPT);
             }
             else
             {
@@ -1955,7 +1955,7 @@ internal partial class Module1
         {
             if (AmpMN != null)
             {
-                asr =  fjw(AmpMN);
+                asr =  ConstructMain(AmpMN);
             }
             else
             {
@@ -1980,7 +1980,7 @@ internal partial class Module1
         {
             if (AmpYUKI != null)
             {
-                ars =  fwz(AmpYUKI);
+                ars =  ConstructYukiBlock(AmpYUKI);
             }
             else
             {
@@ -2087,7 +2087,7 @@ internal partial class Module1
         {
             if (AmpDST != null)
             {
-                ata =  dog(AmpDST);
+                ata =  ConstructDsTable(AmpDST);
             }
             else
             {

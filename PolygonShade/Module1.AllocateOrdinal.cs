@@ -60,7 +60,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = cwd(ptr);
+				ptr2 = ConstructAccessory(ptr);
 			}
 			else
 			{
@@ -124,7 +124,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = ezy(ptr);
+				ptr2 = ConstructGlSetting(ptr);
 			}
 			else
 			{
@@ -186,7 +186,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = doa(ptr);
+				ptr2 = ConstructDoorClass(ptr);
 			}
 			else
 			{
@@ -217,7 +217,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = doi(ptr);
+				ptr2 = ConstructDxGlConvert(ptr);
 			}
 			else
 			{
@@ -248,7 +248,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dmt(ptr);
+				ptr2 = ConstructDimensionLine(ptr);
 			}
 			else
 			{
@@ -280,7 +280,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = frv(ptr);
+				ptr2 = ConstructPartsList(ptr);
 			}
 			else
 			{
@@ -311,7 +311,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = frv(ptr);
+				ptr2 = ConstructPartsList(ptr);
 			}
 			else
 			{
@@ -381,7 +381,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = fjw(ptr);
+				ptr2 = ConstructMain(ptr);
 			}
 			else
 			{
@@ -412,7 +412,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = fwz(ptr);
+				ptr2 = ConstructYukiBlock(ptr);
 			}
 			else
 			{
@@ -536,7 +536,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dog(ptr);
+				ptr2 = ConstructDsTable(ptr);
 			}
 			else
 			{
@@ -567,7 +567,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dnf(ptr);
+				ptr2 = ConstructDirectionTable(ptr);
 			}
 			else
 			{
@@ -598,7 +598,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = flt(ptr);
+				ptr2 = InitMouse(ptr);
 			}
 			else
 			{
@@ -629,7 +629,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dbe(ptr);
+				ptr2 = ConstructAssemblyList(ptr);
 			}
 			else
 			{
@@ -690,7 +690,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = cwd(ptr);
+				ptr2 = ConstructAccessory(ptr);
 			}
 			else
 			{
@@ -750,7 +750,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = ezy(ptr);
+				ptr2 = ConstructGlSetting(ptr);
 			}
 			else
 			{
@@ -806,7 +806,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = doa(ptr);
+				ptr2 = ConstructDoorClass(ptr);
 			}
 			else
 			{
@@ -834,7 +834,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = doi(ptr);
+				ptr2 = ConstructDxGlConvert(ptr);
 			}
 			else
 			{
@@ -862,7 +862,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dmt(ptr);
+				ptr2 = ConstructDimensionLine(ptr);
 			}
 			else
 			{
@@ -893,7 +893,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = frv(ptr);
+				ptr2 = ConstructPartsList(ptr);
 			}
 			else
 			{
@@ -921,7 +921,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = frv(ptr);
+				ptr2 = ConstructPartsList(ptr);
 			}
 			else
 			{
@@ -984,7 +984,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = fjw(ptr);
+				ptr2 = ConstructMain(ptr);
 			}
 			else
 			{
@@ -1012,7 +1012,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = fwz(ptr);
+				ptr2 = ConstructYukiBlock(ptr);
 			}
 			else
 			{
@@ -1124,7 +1124,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dog(ptr);
+				ptr2 = ConstructDsTable(ptr);
 			}
 			else
 			{
@@ -1152,7 +1152,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dnf(ptr);
+				ptr2 = ConstructDirectionTable(ptr);
 			}
 			else
 			{
@@ -1180,7 +1180,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = flt(ptr);
+				ptr2 = InitMouse(ptr);
 			}
 			else
 			{
@@ -1208,7 +1208,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dbe(ptr);
+				ptr2 = ConstructAssemblyList(ptr);
 			}
 			else
 			{
@@ -1268,7 +1268,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = cwd(ptr);
+				ptr2 = ConstructAccessory(ptr);
 			}
 			else
 			{
@@ -1327,7 +1327,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = ezy(ptr);
+				ptr2 = ConstructGlSetting(ptr);
 			}
 			else
 			{
@@ -1383,7 +1383,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = doa(ptr);
+				ptr2 = ConstructDoorClass(ptr);
 			}
 			else
 			{
@@ -1411,7 +1411,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = doi(ptr);
+				ptr2 = ConstructDxGlConvert(ptr);
 			}
 			else
 			{
@@ -1439,7 +1439,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dmt(ptr);
+				ptr2 = ConstructDimensionLine(ptr);
 			}
 			else
 			{
@@ -1470,7 +1470,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = frv(ptr);
+				ptr2 = ConstructPartsList(ptr);
 			}
 			else
 			{
@@ -1498,7 +1498,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = frv(ptr);
+				ptr2 = ConstructPartsList(ptr);
 			}
 			else
 			{
@@ -1529,7 +1529,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = fjw(ptr);
+				ptr2 = ConstructMain(ptr);
 			}
 			else
 			{
@@ -1557,7 +1557,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = fwz(ptr);
+				ptr2 = ConstructYukiBlock(ptr);
 			}
 			else
 			{
@@ -1669,7 +1669,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dog(ptr);
+				ptr2 = ConstructDsTable(ptr);
 			}
 			else
 			{
@@ -1697,7 +1697,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dnf(ptr);
+				ptr2 = ConstructDirectionTable(ptr);
 			}
 			else
 			{
@@ -1725,7 +1725,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = flt(ptr);
+				ptr2 = InitMouse(ptr);
 			}
 			else
 			{
@@ -1753,7 +1753,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dbe(ptr);
+				ptr2 = ConstructAssemblyList(ptr);
 			}
 			else
 			{
@@ -1813,7 +1813,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = cwd(ptr);
+				ptr2 = ConstructAccessory(ptr);
 			}
 			else
 			{
@@ -1872,7 +1872,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = ezy(ptr);
+				ptr2 = ConstructGlSetting(ptr);
 			}
 			else
 			{
@@ -1928,7 +1928,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = doa(ptr);
+				ptr2 = ConstructDoorClass(ptr);
 			}
 			else
 			{
@@ -1956,7 +1956,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = doi(ptr);
+				ptr2 = ConstructDxGlConvert(ptr);
 			}
 			else
 			{
@@ -1984,7 +1984,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dmt(ptr);
+				ptr2 = ConstructDimensionLine(ptr);
 			}
 			else
 			{
@@ -2015,7 +2015,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = frv(ptr);
+				ptr2 = ConstructPartsList(ptr);
 			}
 			else
 			{
@@ -2043,7 +2043,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = frv(ptr);
+				ptr2 = ConstructPartsList(ptr);
 			}
 			else
 			{
@@ -2105,7 +2105,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = fjw(ptr);
+				ptr2 = ConstructMain(ptr);
 			}
 			else
 			{
@@ -2133,7 +2133,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = fwz(ptr);
+				ptr2 = ConstructYukiBlock(ptr);
 			}
 			else
 			{
@@ -2245,7 +2245,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dog(ptr);
+				ptr2 = ConstructDsTable(ptr);
 			}
 			else
 			{
@@ -2273,7 +2273,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dnf(ptr);
+				ptr2 = ConstructDirectionTable(ptr);
 			}
 			else
 			{
@@ -2301,7 +2301,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = flt(ptr);
+				ptr2 = InitMouse(ptr);
 			}
 			else
 			{
@@ -2329,7 +2329,7 @@ internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				ptr2 = dbe(ptr);
+				ptr2 = ConstructAssemblyList(ptr);
 			}
 			else
 			{

@@ -51,7 +51,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = cwd(pS1);
+                result = ConstructAccessory(pS1);
             else
                 result = null;
             constructed = true;
@@ -91,8 +91,8 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// This is the largest block in the file. If ezy throws, the finally block frees all of it at
-    /// once, so a failed run leaves none of it behind. If ezy succeeds, the block is owned by ayd.
+    /// This is the largest block in the file. If ConstructGlSetting throws, the finally block frees all of it at
+    /// once, so a failed run leaves none of it behind. If ConstructGlSetting succeeds, the block is owned by ayd.
     /// </summary>
     internal static void AllocateGlSettings1()
     {
@@ -104,7 +104,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = ezy(pS1);
+                result = ConstructGlSetting(pS1);
             else
                 result = null;
             constructed = true;
@@ -153,7 +153,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = doa(pS1);
+                result = ConstructDoorClass(pS1);
             else
                 result = null;
             constructed = true;
@@ -167,7 +167,7 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// Dx_Gl_Convert uses 48 bytes and is initialised by doi before being stored in ayj.
+    /// Dx_Gl_Convert uses 48 bytes and is initialised by ConstructDxGlConvert before being stored in ayj.
     /// </summary>
     internal static void AllocateDxGlConverter1()
     {
@@ -177,7 +177,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = doi(pS1);
+                result = ConstructDxGlConvert(pS1);
             else
                 result = null;
             constructed = true;
@@ -191,7 +191,7 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// DimensionLine is allocated as one byte and initialised by dmt, and the pointer is stored in
+    /// DimensionLine is allocated as one byte and initialised by ConstructDimensionLine, and the pointer is stored in
     /// ayl.
     /// </summary>
     internal static void AllocateDimensionLine1()
@@ -202,7 +202,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dmt(pS1);
+                result = ConstructDimensionLine(pS1);
             else
                 result = null;
             constructed = true;
@@ -227,7 +227,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = frv(pS1);
+                result = ConstructPartsList(pS1);
             else
                 result = null;
             constructed = true;
@@ -252,7 +252,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = frv(pS1);
+                result = ConstructPartsList(pS1);
             else
                 result = null;
             constructed = true;
@@ -293,7 +293,7 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// MAIN uses a 20-byte block initialised by fjw, and the pointer is stored in bak.
+    /// MAIN uses a 20-byte block initialised by ConstructMain, and the pointer is stored in bak.
     /// </summary>
     internal static void AllocateMainRecord1()
     {
@@ -303,7 +303,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = fjw(pS1);
+                result = ConstructMain(pS1);
             else
                 result = null;
             constructed = true;
@@ -317,7 +317,7 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// YukiBlock uses 96 bytes initialised by fwz, and the pointer is stored in azl.
+    /// YukiBlock uses 96 bytes initialised by ConstructYukiBlock, and the pointer is stored in azl.
     /// </summary>
     internal static void AllocateYukiRecord1()
     {
@@ -327,7 +327,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = fwz(pS1);
+                result = ConstructYukiBlock(pS1);
             else
                 result = null;
             constructed = true;
@@ -415,7 +415,7 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// DSTABLE uses 96 bytes initialised by dog, and the pointer is stored in bat.
+    /// DSTABLE uses 96 bytes initialised by ConstructDsTable, and the pointer is stored in bat.
     /// </summary>
     internal static void AllocateDsTable1()
     {
@@ -425,7 +425,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dog(pS1);
+                result = ConstructDsTable(pS1);
             else
                 result = null;
             constructed = true;
@@ -439,7 +439,7 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// DIRECTIONTABLE uses 72 bytes initialised by dnf, and the pointer is stored in bag.
+    /// DIRECTIONTABLE uses 72 bytes initialised by ConstructDirectionTable, and the pointer is stored in bag.
     /// </summary>
     internal static void AllocateDirectionTable1()
     {
@@ -449,7 +449,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dnf(pS1);
+                result = ConstructDirectionTable(pS1);
             else
                 result = null;
             constructed = true;
@@ -463,7 +463,7 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// MOUSE uses 424 bytes initialised by flt, and the pointer is stored in azm.
+    /// MOUSE uses 424 bytes initialised by InitMouse, and the pointer is stored in azm.
     /// </summary>
     internal static void AllocateMouseRecord1()
     {
@@ -473,7 +473,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = flt(pS1);
+                result = InitMouse(pS1);
             else
                 result = null;
             constructed = true;
@@ -487,7 +487,7 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// ASSEMBLYLIST is a one-byte block initialised by dbe, and the pointer is stored in ban. This
+    /// ASSEMBLYLIST is a one-byte block initialised by ConstructAssemblyList, and the pointer is stored in ban. This
     /// closes the first set of records.
     /// </summary>
     internal static void AllocateAssemblyList1()
@@ -498,7 +498,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dbe(pS1);
+                result = ConstructAssemblyList(pS1);
             else
                 result = null;
             constructed = true;
@@ -545,7 +545,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = cwd(pS1);
+                result = ConstructAccessory(pS1);
             else
                 result = null;
             constructed = true;
@@ -591,7 +591,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = ezy(pS1);
+                result = ConstructGlSetting(pS1);
             else
                 result = null;
             constructed = true;
@@ -633,7 +633,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = doa(pS1);
+                result = ConstructDoorClass(pS1);
             else
                 result = null;
             constructed = true;
@@ -654,7 +654,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = doi(pS1);
+                result = ConstructDxGlConvert(pS1);
             else
                 result = null;
             constructed = true;
@@ -675,7 +675,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dmt(pS1);
+                result = ConstructDimensionLine(pS1);
             else
                 result = null;
             constructed = true;
@@ -700,7 +700,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = frv(pS1);
+                result = ConstructPartsList(pS1);
             else
                 result = null;
             constructed = true;
@@ -721,7 +721,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = frv(pS1);
+                result = ConstructPartsList(pS1);
             else
                 result = null;
             constructed = true;
@@ -769,7 +769,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = fjw(pS1);
+                result = ConstructMain(pS1);
             else
                 result = null;
             constructed = true;
@@ -790,7 +790,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = fwz(pS1);
+                result = ConstructYukiBlock(pS1);
             else
                 result = null;
             constructed = true;
@@ -874,7 +874,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dog(pS1);
+                result = ConstructDsTable(pS1);
             else
                 result = null;
             constructed = true;
@@ -895,7 +895,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dnf(pS1);
+                result = ConstructDirectionTable(pS1);
             else
                 result = null;
             constructed = true;
@@ -916,7 +916,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = flt(pS1);
+                result = InitMouse(pS1);
             else
                 result = null;
             constructed = true;
@@ -937,7 +937,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dbe(pS1);
+                result = ConstructAssemblyList(pS1);
             else
                 result = null;
             constructed = true;
@@ -983,7 +983,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = cwd(pS1);
+                result = ConstructAccessory(pS1);
             else
                 result = null;
             constructed = true;
@@ -1029,7 +1029,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = ezy(pS1);
+                result = ConstructGlSetting(pS1);
             else
                 result = null;
             constructed = true;
@@ -1071,7 +1071,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = doa(pS1);
+                result = ConstructDoorClass(pS1);
             else
                 result = null;
             constructed = true;
@@ -1092,7 +1092,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = doi(pS1);
+                result = ConstructDxGlConvert(pS1);
             else
                 result = null;
             constructed = true;
@@ -1113,7 +1113,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dmt(pS1);
+                result = ConstructDimensionLine(pS1);
             else
                 result = null;
             constructed = true;
@@ -1137,7 +1137,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = frv(pS1);
+                result = ConstructPartsList(pS1);
             else
                 result = null;
             constructed = true;
@@ -1158,7 +1158,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = frv(pS1);
+                result = ConstructPartsList(pS1);
             else
                 result = null;
             constructed = true;
@@ -1182,7 +1182,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = fjw(pS1);
+                result = ConstructMain(pS1);
             else
                 result = null;
             constructed = true;
@@ -1203,7 +1203,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = fwz(pS1);
+                result = ConstructYukiBlock(pS1);
             else
                 result = null;
             constructed = true;
@@ -1287,7 +1287,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dog(pS1);
+                result = ConstructDsTable(pS1);
             else
                 result = null;
             constructed = true;
@@ -1308,7 +1308,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dnf(pS1);
+                result = ConstructDirectionTable(pS1);
             else
                 result = null;
             constructed = true;
@@ -1329,7 +1329,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = flt(pS1);
+                result = InitMouse(pS1);
             else
                 result = null;
             constructed = true;
@@ -1350,7 +1350,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dbe(pS1);
+                result = ConstructAssemblyList(pS1);
             else
                 result = null;
             constructed = true;
@@ -1395,7 +1395,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = cwd(pS1);
+                result = ConstructAccessory(pS1);
             else
                 result = null;
             constructed = true;
@@ -1441,7 +1441,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = ezy(pS1);
+                result = ConstructGlSetting(pS1);
             else
                 result = null;
             constructed = true;
@@ -1483,7 +1483,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = doa(pS1);
+                result = ConstructDoorClass(pS1);
             else
                 result = null;
             constructed = true;
@@ -1504,7 +1504,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = doi(pS1);
+                result = ConstructDxGlConvert(pS1);
             else
                 result = null;
             constructed = true;
@@ -1525,7 +1525,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dmt(pS1);
+                result = ConstructDimensionLine(pS1);
             else
                 result = null;
             constructed = true;
@@ -1549,7 +1549,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = frv(pS1);
+                result = ConstructPartsList(pS1);
             else
                 result = null;
             constructed = true;
@@ -1570,7 +1570,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = frv(pS1);
+                result = ConstructPartsList(pS1);
             else
                 result = null;
             constructed = true;
@@ -1618,7 +1618,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = fjw(pS1);
+                result = ConstructMain(pS1);
             else
                 result = null;
             constructed = true;
@@ -1639,7 +1639,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = fwz(pS1);
+                result = ConstructYukiBlock(pS1);
             else
                 result = null;
             constructed = true;
@@ -1723,7 +1723,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dog(pS1);
+                result = ConstructDsTable(pS1);
             else
                 result = null;
             constructed = true;
@@ -1744,7 +1744,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dnf(pS1);
+                result = ConstructDirectionTable(pS1);
             else
                 result = null;
             constructed = true;
@@ -1765,7 +1765,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = flt(pS1);
+                result = InitMouse(pS1);
             else
                 result = null;
             constructed = true;
@@ -1779,7 +1779,7 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// This is the last record of the fourth set. As in every method here, if dbe throws, the block
+    /// This is the last record of the fourth set. As in every method here, if ConstructAssemblyList throws, the block
     /// is freed and bex is left unchanged.
     /// </summary>
     internal static void AllocateAssemblyList42()
@@ -1790,7 +1790,7 @@ unsafe partial class Module1
         try
         {
             if (pS1 != null)
-                result = dbe(pS1);
+                result = ConstructAssemblyList(pS1);
             else
                 result = null;
             constructed = true;

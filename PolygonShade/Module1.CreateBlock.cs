@@ -12,20 +12,20 @@ internal unsafe partial class Module1
 
         try
         {
-            // When @new yields null, dnf is skipped and null is what reaches asn. Readers of asn
+            // When @new yields null, ConstructDirectionTable is skipped and null is what reaches asn. Readers of asn
             // must be ready for a null table.
             if (ptr != null)
             {
                 // The returned pointer, not ptr itself, becomes the stored value. On failure,
                 // cleanup still uses ptr.
-                created = dnf(ptr);
+                created = ConstructDirectionTable(ptr);
             }
             else
             {
                 created = null;
             }
             // This must stay the last statement in the try. Moved above the call, it would skip
-            // the release whenever dnf throws.
+            // the release whenever ConstructDirectionTable throws.
             flag = true;
         }
         finally
@@ -35,9 +35,9 @@ internal unsafe partial class Module1
             // earlier value.
             if (!flag)
             {
-                // Only an exception from dnf can get here, and that call is made only with a
+                // Only an exception from ConstructDirectionTable can get here, and that call is made only with a
                 // non-null ptr, so delete never receives null. It releases ptr, not a pointer
-                // returned by dnf.
+                // returned by ConstructDirectionTable.
                 delete(ptr, (uint)(8*9));
             }
         }
@@ -48,7 +48,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*53 = 424, passed to flt, result stored in art. The delete in the finally block uses
+    /// Size 8*53 = 424, passed to InitMouse, result stored in art. The delete in the finally block uses
     /// the same 8*53.
     /// </summary>
     internal static void CreateMouse1()
@@ -61,7 +61,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = flt(ptr);
+                created = InitMouse(ptr);
             }
             else
             {
@@ -81,7 +81,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1, passed to dbe, result stored in asu. The release on failure also uses size 1.
+    /// Size 1, passed to ConstructAssemblyList, result stored in asu. The release on failure also uses size 1.
     /// </summary>
     internal static void CreateAssemblyList12()
     {
@@ -93,7 +93,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dbe(ptr);
+                created = ConstructAssemblyList(ptr);
             }
             else
             {
@@ -145,7 +145,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1, passed to cwd, result stored in ash. The allocation and the release must keep the
+    /// Size 1, passed to ConstructAccessory, result stored in ash. The allocation and the release must keep the
     /// same size.
     /// </summary>
     internal static void CreateAccessory12()
@@ -158,7 +158,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = cwd(ptr);
+                created = ConstructAccessory(ptr);
             }
             else
             {
@@ -219,7 +219,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = ezy(ptr);
+                created = ConstructGlSetting(ptr);
             }
             else
             {
@@ -271,7 +271,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 4*9720 = 38880, passed to doa, result stored in arz.
+    /// Size 4*9720 = 38880, passed to ConstructDoorClass, result stored in arz.
     /// </summary>
     internal static void CreateDoorClass12()
     {
@@ -283,7 +283,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = doa(ptr);
+                created = ConstructDoorClass(ptr);
             }
             else
             {
@@ -303,7 +303,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*6 = 48, passed to doi, result stored in asc.
+    /// Size 8*6 = 48, passed to ConstructDxGlConvert, result stored in asc.
     /// </summary>
     internal static void CreateDxGlConvert1()
     {
@@ -315,7 +315,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = doi(ptr);
+                created = ConstructDxGlConvert(ptr);
             }
             else
             {
@@ -335,7 +335,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1, passed to dmt, result stored in ase.
+    /// Size 1, passed to ConstructDimensionLine, result stored in ase.
     /// </summary>
     internal static void CreateDimensionLine12()
     {
@@ -347,7 +347,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dmt(ptr);
+                created = ConstructDimensionLine(ptr);
             }
             else
             {
@@ -367,7 +367,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 328, passed to frv, result stored in arr.
+    /// Size 328, passed to ConstructPartsList, result stored in arr.
     /// </summary>
     internal static void CreatePartsList12()
     {
@@ -379,7 +379,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = frv(ptr);
+                created = ConstructPartsList(ptr);
             }
             else
             {
@@ -412,7 +412,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = frv(ptr);
+                created = ConstructPartsList(ptr);
             }
             else
             {
@@ -432,7 +432,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 20, passed to fjw, result stored in aud.
+    /// Size 20, passed to ConstructMain, result stored in aud.
     /// </summary>
     internal static void CreateMainBlock1()
     {
@@ -444,7 +444,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = fjw(ptr);
+                created = ConstructMain(ptr);
             }
             else
             {
@@ -464,7 +464,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*12 = 96, passed to fwz, result stored in ate.
+    /// Size 8*12 = 96, passed to ConstructYukiBlock, result stored in ate.
     /// </summary>
     internal static void CreateYukiRecord1()
     {
@@ -476,7 +476,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = fwz(ptr);
+                created = ConstructYukiBlock(ptr);
             }
             else
             {
@@ -592,7 +592,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*12 = 96, passed to dog, result stored in aum. The release on failure uses the same
+    /// Size 8*12 = 96, passed to ConstructDsTable, result stored in aum. The release on failure uses the same
     /// 8*12.
     /// </summary>
     internal static void CreateDsTable1()
@@ -605,7 +605,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dog(ptr);
+                created = ConstructDsTable(ptr);
             }
             else
             {
@@ -626,7 +626,7 @@ internal unsafe partial class Module1
 
     /// <summary>
     /// Start of the second set. It runs the same nineteen calls with the same sizes in the same
-    /// order as the first set, each writing a field of its own. This one stores 8*9 = 72 via dnf in
+    /// order as the first set, each writing a field of its own. This one stores 8*9 = 72 via ConstructDirectionTable in
     /// atz.
     /// </summary>
     internal static void CreateDirectionTable22()
@@ -639,7 +639,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dnf(ptr);
+                created = ConstructDirectionTable(ptr);
             }
             else
             {
@@ -659,7 +659,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*53 = 424 via flt into atf.
+    /// Size 8*53 = 424 via InitMouse into atf.
     /// </summary>
     internal static void CreateMouse2()
     {
@@ -671,7 +671,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = flt(ptr);
+                created = InitMouse(ptr);
             }
             else
             {
@@ -691,7 +691,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1 via dbe into aug.
+    /// Size 1 via ConstructAssemblyList into aug.
     /// </summary>
     internal static void CreateAssemblyList22()
     {
@@ -703,7 +703,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dbe(ptr);
+                created = ConstructAssemblyList(ptr);
             }
             else
             {
@@ -755,7 +755,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1 via cwd into att.
+    /// Size 1 via ConstructAccessory into att.
     /// </summary>
     internal static void CreateAccessory22()
     {
@@ -767,7 +767,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = cwd(ptr);
+                created = ConstructAccessory(ptr);
             }
             else
             {
@@ -819,7 +819,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 33966324 via ezy into ati. The release uses the same literal.
+    /// Size 33966324 via ConstructGlSetting into ati. The release uses the same literal.
     /// </summary>
     internal static void CreateGlSetting2()
     {
@@ -831,7 +831,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = ezy(ptr);
+                created = ConstructGlSetting(ptr);
             }
             else
             {
@@ -883,7 +883,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 4*9720 = 38880 via doa into atl.
+    /// Size 4*9720 = 38880 via ConstructDoorClass into atl.
     /// </summary>
     internal static void CreateDoorClass22()
     {
@@ -895,7 +895,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = doa(ptr);
+                created = ConstructDoorClass(ptr);
             }
             else
             {
@@ -915,7 +915,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*6 = 48 via doi into ato.
+    /// Size 8*6 = 48 via ConstructDxGlConvert into ato.
     /// </summary>
     internal static void CreateDxGlConvert2()
     {
@@ -927,7 +927,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = doi(ptr);
+                created = ConstructDxGlConvert(ptr);
             }
             else
             {
@@ -947,7 +947,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1 via dmt into atq.
+    /// Size 1 via ConstructDimensionLine into atq.
     /// </summary>
     internal static void CreateDimensionLine22()
     {
@@ -959,7 +959,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dmt(ptr);
+                created = ConstructDimensionLine(ptr);
             }
             else
             {
@@ -979,7 +979,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 328 via frv into atd. It is the first of this set's two parts-list blocks.
+    /// Size 328 via ConstructPartsList into atd. It is the first of this set's two parts-list blocks.
     /// </summary>
     internal static void CreatePartsList32()
     {
@@ -991,7 +991,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = frv(ptr);
+                created = ConstructPartsList(ptr);
             }
             else
             {
@@ -1011,7 +1011,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 328 via frv into ath, a block separate from the one in atd.
+    /// Size 328 via ConstructPartsList into ath, a block separate from the one in atd.
     /// </summary>
     internal static void CreatePartsList42()
     {
@@ -1023,7 +1023,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = frv(ptr);
+                created = ConstructPartsList(ptr);
             }
             else
             {
@@ -1043,7 +1043,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 20 via fjw into avp.
+    /// Size 20 via ConstructMain into avp.
     /// </summary>
     internal static void CreateMainBlock2()
     {
@@ -1055,7 +1055,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = fjw(ptr);
+                created = ConstructMain(ptr);
             }
             else
             {
@@ -1075,7 +1075,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*12 = 96 via fwz into auq.
+    /// Size 8*12 = 96 via ConstructYukiBlock into auq.
     /// </summary>
     internal static void CreateYukiRecord2()
     {
@@ -1087,7 +1087,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = fwz(ptr);
+                created = ConstructYukiBlock(ptr);
             }
             else
             {
@@ -1203,7 +1203,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*12 = 96 via dog into avy.
+    /// Size 8*12 = 96 via ConstructDsTable into avy.
     /// </summary>
     internal static void CreateDsTable2()
     {
@@ -1215,7 +1215,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dog(ptr);
+                created = ConstructDsTable(ptr);
             }
             else
             {
@@ -1235,7 +1235,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Start of the third set, in the same order. This one stores 8*9 = 72 via dnf in avl.
+    /// Start of the third set, in the same order. This one stores 8*9 = 72 via ConstructDirectionTable in avl.
     /// </summary>
     internal static void CreateDirectionTable32()
     {
@@ -1247,7 +1247,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dnf(ptr);
+                created = ConstructDirectionTable(ptr);
             }
             else
             {
@@ -1267,7 +1267,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*53 = 424 via flt into aur.
+    /// Size 8*53 = 424 via InitMouse into aur.
     /// </summary>
     internal static void CreateMouse3()
     {
@@ -1279,7 +1279,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = flt(ptr);
+                created = InitMouse(ptr);
             }
             else
             {
@@ -1299,7 +1299,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1 via dbe into avs.
+    /// Size 1 via ConstructAssemblyList into avs.
     /// </summary>
     internal static void CreateAssemblyList32()
     {
@@ -1311,7 +1311,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dbe(ptr);
+                created = ConstructAssemblyList(ptr);
             }
             else
             {
@@ -1363,7 +1363,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1 via cwd into avf.
+    /// Size 1 via ConstructAccessory into avf.
     /// </summary>
     internal static void CreateAccessory32()
     {
@@ -1375,7 +1375,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = cwd(ptr);
+                created = ConstructAccessory(ptr);
             }
             else
             {
@@ -1427,7 +1427,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 33966324 via ezy into auu, with the same literal on release.
+    /// Size 33966324 via ConstructGlSetting into auu, with the same literal on release.
     /// </summary>
     internal static void CreateGlSetting3()
     {
@@ -1439,7 +1439,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = ezy(ptr);
+                created = ConstructGlSetting(ptr);
             }
             else
             {
@@ -1491,7 +1491,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 4*9720 = 38880 via doa into aux.
+    /// Size 4*9720 = 38880 via ConstructDoorClass into aux.
     /// </summary>
     internal static void CreateDoorClass32()
     {
@@ -1503,7 +1503,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = doa(ptr);
+                created = ConstructDoorClass(ptr);
             }
             else
             {
@@ -1523,7 +1523,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*6 = 48 via doi into ava.
+    /// Size 8*6 = 48 via ConstructDxGlConvert into ava.
     /// </summary>
     internal static void CreateDxGlConvert3()
     {
@@ -1535,7 +1535,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = doi(ptr);
+                created = ConstructDxGlConvert(ptr);
             }
             else
             {
@@ -1555,7 +1555,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1 via dmt into avc.
+    /// Size 1 via ConstructDimensionLine into avc.
     /// </summary>
     internal static void CreateDimensionLine32()
     {
@@ -1567,7 +1567,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dmt(ptr);
+                created = ConstructDimensionLine(ptr);
             }
             else
             {
@@ -1587,7 +1587,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 328 via frv into aup. It is the first of this set's two parts-list blocks.
+    /// Size 328 via ConstructPartsList into aup. It is the first of this set's two parts-list blocks.
     /// </summary>
     internal static void CreatePartsList52()
     {
@@ -1599,7 +1599,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = frv(ptr);
+                created = ConstructPartsList(ptr);
             }
             else
             {
@@ -1619,7 +1619,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 328 via frv into aut, a block separate from the one in aup.
+    /// Size 328 via ConstructPartsList into aut, a block separate from the one in aup.
     /// </summary>
     internal static void CreatePartsList62()
     {
@@ -1631,7 +1631,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = frv(ptr);
+                created = ConstructPartsList(ptr);
             }
             else
             {
@@ -1651,7 +1651,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 20 via fjw into axb.
+    /// Size 20 via ConstructMain into axb.
     /// </summary>
     internal static void CreateMainBlock3()
     {
@@ -1663,7 +1663,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = fjw(ptr);
+                created = ConstructMain(ptr);
             }
             else
             {
@@ -1683,7 +1683,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*12 = 96 via fwz into awc.
+    /// Size 8*12 = 96 via ConstructYukiBlock into awc.
     /// </summary>
     internal static void CreateYukiRecord3()
     {
@@ -1695,7 +1695,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = fwz(ptr);
+                created = ConstructYukiBlock(ptr);
             }
             else
             {
@@ -1811,7 +1811,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*12 = 96 via dog into axk.
+    /// Size 8*12 = 96 via ConstructDsTable into axk.
     /// </summary>
     internal static void CreateDsTable3()
     {
@@ -1823,7 +1823,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dog(ptr);
+                created = ConstructDsTable(ptr);
             }
             else
             {
@@ -1843,7 +1843,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Start of the fourth set, in the same order. This one stores 8*9 = 72 via dnf in awx.
+    /// Start of the fourth set, in the same order. This one stores 8*9 = 72 via ConstructDirectionTable in awx.
     /// </summary>
     internal static void CreateDirectionTable42()
     {
@@ -1855,7 +1855,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dnf(ptr);
+                created = ConstructDirectionTable(ptr);
             }
             else
             {
@@ -1875,7 +1875,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*53 = 424 via flt into awd.
+    /// Size 8*53 = 424 via InitMouse into awd.
     /// </summary>
     internal static void CreateMouse4()
     {
@@ -1887,7 +1887,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = flt(ptr);
+                created = InitMouse(ptr);
             }
             else
             {
@@ -1907,7 +1907,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1 via dbe into axe.
+    /// Size 1 via ConstructAssemblyList into axe.
     /// </summary>
     internal static void CreateAssemblyList42()
     {
@@ -1919,7 +1919,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dbe(ptr);
+                created = ConstructAssemblyList(ptr);
             }
             else
             {
@@ -1971,7 +1971,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1 via cwd into awr.
+    /// Size 1 via ConstructAccessory into awr.
     /// </summary>
     internal static void CreateAccessory42()
     {
@@ -1983,7 +1983,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = cwd(ptr);
+                created = ConstructAccessory(ptr);
             }
             else
             {
@@ -2035,7 +2035,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 33966324 via ezy into awg, with the same literal on release.
+    /// Size 33966324 via ConstructGlSetting into awg, with the same literal on release.
     /// </summary>
     internal static void CreateGlSetting4()
     {
@@ -2047,7 +2047,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = ezy(ptr);
+                created = ConstructGlSetting(ptr);
             }
             else
             {
@@ -2099,7 +2099,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 4*9720 = 38880 via doa into awj.
+    /// Size 4*9720 = 38880 via ConstructDoorClass into awj.
     /// </summary>
     internal static void CreateDoorClass42()
     {
@@ -2111,7 +2111,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = doa(ptr);
+                created = ConstructDoorClass(ptr);
             }
             else
             {
@@ -2131,7 +2131,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*6 = 48 via doi into awm.
+    /// Size 8*6 = 48 via ConstructDxGlConvert into awm.
     /// </summary>
     internal static void CreateDxGlConvert4()
     {
@@ -2143,7 +2143,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = doi(ptr);
+                created = ConstructDxGlConvert(ptr);
             }
             else
             {
@@ -2163,7 +2163,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1 via dmt into awo.
+    /// Size 1 via ConstructDimensionLine into awo.
     /// </summary>
     internal static void CreateDimensionLine42()
     {
@@ -2175,7 +2175,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dmt(ptr);
+                created = ConstructDimensionLine(ptr);
             }
             else
             {
@@ -2195,7 +2195,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 328 via frv into awb. It is the first of this set's two parts-list blocks.
+    /// Size 328 via ConstructPartsList into awb. It is the first of this set's two parts-list blocks.
     /// </summary>
     internal static void CreatePartsList72()
     {
@@ -2207,7 +2207,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = frv(ptr);
+                created = ConstructPartsList(ptr);
             }
             else
             {
@@ -2227,7 +2227,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 328 via frv into awf, a block separate from the one in awb.
+    /// Size 328 via ConstructPartsList into awf, a block separate from the one in awb.
     /// </summary>
     internal static void CreatePartsList82()
     {
@@ -2239,7 +2239,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = frv(ptr);
+                created = ConstructPartsList(ptr);
             }
             else
             {
@@ -2259,7 +2259,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 20 via fjw into ayy.
+    /// Size 20 via ConstructMain into ayy.
     /// </summary>
     internal static void CreateMainBlock4()
     {
@@ -2271,7 +2271,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = fjw(ptr);
+                created = ConstructMain(ptr);
             }
             else
             {
@@ -2291,7 +2291,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*12 = 96 via fwz into axz.
+    /// Size 8*12 = 96 via ConstructYukiBlock into axz.
     /// </summary>
     internal static void CreateYukiRecord4()
     {
@@ -2303,7 +2303,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = fwz(ptr);
+                created = ConstructYukiBlock(ptr);
             }
             else
             {
@@ -2419,7 +2419,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*12 = 96 via dog into azh.
+    /// Size 8*12 = 96 via ConstructDsTable into azh.
     /// </summary>
     internal static void CreateDsTable4()
     {
@@ -2431,7 +2431,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dog(ptr);
+                created = ConstructDsTable(ptr);
             }
             else
             {
@@ -2451,7 +2451,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Start of the fifth set, in the same order. This one stores 8*9 = 72 via dnf in ayu.
+    /// Start of the fifth set, in the same order. This one stores 8*9 = 72 via ConstructDirectionTable in ayu.
     /// </summary>
     internal static void CreateDirectionTable5()
     {
@@ -2463,7 +2463,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dnf(ptr);
+                created = ConstructDirectionTable(ptr);
             }
             else
             {
@@ -2483,7 +2483,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 8*53 = 424 via flt into aya.
+    /// Size 8*53 = 424 via InitMouse into aya.
     /// </summary>
     internal static void CreateMouse5()
     {
@@ -2495,7 +2495,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = flt(ptr);
+                created = InitMouse(ptr);
             }
             else
             {
@@ -2515,7 +2515,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Size 1 via dbe into azb. The release on failure also uses size 1.
+    /// Size 1 via ConstructAssemblyList into azb. The release on failure also uses size 1.
     /// </summary>
     internal static void CreateAssemblyList5()
     {
@@ -2527,7 +2527,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                created = dbe(ptr);
+                created = ConstructAssemblyList(ptr);
             }
             else
             {

@@ -21,44 +21,32 @@ internal partial class Module1
 	/// A GLsetting block is 33966324 bytes, more than Mono allows a value type, so the struct
 	/// carries no size and its constructor gives it here.
 	/// </summary>
-	internal static unsafe GLsetting* ezy(GLsetting* a0)
+	internal static unsafe GLsetting* ConstructGlSetting(GLsetting* a0)
 	{
 		ClearBlock((byte*)a0, 33966324UL);
 		return a0;
 	}
 
-	internal static unsafe MAIN* fjw(MAIN* a0) => Zeroed(a0);
 	internal static unsafe MAIN* ConstructMain(MAIN* a0) => Zeroed(a0);
-	internal static unsafe YukiBlock* fwz(YukiBlock* a0) => Zeroed(a0);
 	internal static unsafe YukiBlock* ConstructYukiBlock(YukiBlock* a0) => Zeroed(a0);
 	internal static unsafe YukiBlock* InitYukiBlock(YukiBlock* a0) => Zeroed(a0);
-	internal static unsafe DSTABLE* dog(DSTABLE* a0) => Zeroed(a0);
 	internal static unsafe DSTABLE* ConstructDsTable(DSTABLE* a0) => Zeroed(a0);
 	internal static unsafe DSTABLE* InitDoorSideTable(DSTABLE* a0) => Zeroed(a0);
-	internal static unsafe DIRECTIONTABLE* dnf(DIRECTIONTABLE* a0) => Zeroed(a0);
 	internal static unsafe DIRECTIONTABLE* ConstructDirectionTable(DIRECTIONTABLE* a0) => Zeroed(a0);
 	internal static unsafe DIRECTIONTABLE* InitDirectionTable(DIRECTIONTABLE* a0) => Zeroed(a0);
-	internal static unsafe ASSEMBLYLIST* dbe(ASSEMBLYLIST* a0) => Zeroed(a0);
 	internal static unsafe ASSEMBLYLIST* ConstructAssemblyList(ASSEMBLYLIST* a0) => Zeroed(a0);
 	internal static unsafe ASSEMBLYLIST* InitAssemblyList(ASSEMBLYLIST* a0) => Zeroed(a0);
-	internal static unsafe ACCESSORY* cwd(ACCESSORY* a0) => Zeroed(a0);
 	internal static unsafe ACCESSORY* ConstructAccessory(ACCESSORY* a0) => Zeroed(a0);
 	internal static unsafe ACCESSORY* InitAccessory(ACCESSORY* a0) => Zeroed(a0);
-	internal static unsafe GLsetting* ConstructGlSetting(GLsetting* a0) => ezy(a0);
-	internal static unsafe GLsetting* InitGlSetting(GLsetting* a0) => ezy(a0);
-	internal static unsafe DOOR_CLASS* doa(DOOR_CLASS* a0) => Zeroed(a0);
+	internal static unsafe GLsetting* InitGlSetting(GLsetting* a0) => ConstructGlSetting(a0);
 	internal static unsafe DOOR_CLASS* ConstructDoorClass(DOOR_CLASS* a0) => Zeroed(a0);
 	internal static unsafe DOOR_CLASS* InitDoorClass(DOOR_CLASS* a0) => Zeroed(a0);
-	internal static unsafe Dx_Gl_Convert* doi(Dx_Gl_Convert* a0) => Zeroed(a0);
 	internal static unsafe Dx_Gl_Convert* ConstructDxGlConvert(Dx_Gl_Convert* a0) => Zeroed(a0);
 	internal static unsafe Dx_Gl_Convert* InitGlConverter(Dx_Gl_Convert* a0) => Zeroed(a0);
-	internal static unsafe DimensionLine* dmt(DimensionLine* a0) => Zeroed(a0);
 	internal static unsafe DimensionLine* ConstructDimensionLine(DimensionLine* a0) => Zeroed(a0);
 	internal static unsafe DimensionLine* InitDimensionLine(DimensionLine* a0) => Zeroed(a0);
-	internal static unsafe PARTSLIST* frv(PARTSLIST* a0) => Zeroed(a0);
 	internal static unsafe PARTSLIST* ConstructPartsList(PARTSLIST* a0) => Zeroed(a0);
 	internal static unsafe PARTSLIST* InitPartsList(PARTSLIST* a0) => Zeroed(a0);
-	internal static unsafe MOUSE* flt(MOUSE* a0) => InitMouse(a0);
 	internal static unsafe FP_TABLE* PassThroughFpTable(FP_TABLE* a0) => a0;
 	internal static unsafe void InitJoiningTableEntries(JOININGTABLE.JOINING_TABLE* a0) => FillDefaultJoiningTable((JOININGTABLE*)a0);
 

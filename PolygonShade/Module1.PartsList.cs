@@ -7,7 +7,7 @@ internal partial class Module1 {
         DOOR_CLASS* result;
         try {
             if (ptr != null) {
-                result = doa(ptr);
+                result = ConstructDoorClass(ptr);
             }
             else {
                 result = null;
@@ -35,7 +35,7 @@ internal partial class Module1 {
         Dx_Gl_Convert* result;
         try {
             if (ptr != null) {
-                result = doi(ptr);
+                result = ConstructDxGlConvert(ptr);
             }
             else {
                 result = null;
@@ -61,7 +61,7 @@ internal partial class Module1 {
         DimensionLine* result;
         try {
             if (ptr != null) {
-                result = dmt(ptr);
+                result = ConstructDimensionLine(ptr);
             }
             else {
                 result = null;
@@ -85,7 +85,7 @@ internal partial class Module1 {
         PARTSLIST* result;
         try {
             if (ptr != null) {
-                result = frv(ptr);
+                result = ConstructPartsList(ptr);
             }
             else {
                 result = null;
@@ -109,7 +109,7 @@ internal partial class Module1 {
         PARTSLIST* result;
         try {
             if (ptr != null) {
-                result = frv(ptr);
+                result = ConstructPartsList(ptr);
             }
             else {
                 result = null;
@@ -133,7 +133,7 @@ internal partial class Module1 {
         MAIN* result;
         try {
             if (ptr != null) {
-                result = fjw(ptr);
+                result = ConstructMain(ptr);
             }
             else {
                 result = null;
@@ -157,7 +157,7 @@ internal partial class Module1 {
         YukiBlock* result;
         try {
             if (ptr != null) {
-                result = fwz(ptr);
+                result = ConstructYukiBlock(ptr);
             }
             else {
                 result = null;
@@ -253,7 +253,7 @@ internal partial class Module1 {
         DSTABLE* result;
         try {
             if (ptr != null) {
-                result = dog(ptr);
+                result = ConstructDsTable(ptr);
             }
             else {
                 result = null;
@@ -277,7 +277,7 @@ internal partial class Module1 {
         DIRECTIONTABLE* result;
         try {
             if (ptr != null) {
-                result = dnf(ptr);
+                result = ConstructDirectionTable(ptr);
             }
             else {
                 result = null;
@@ -301,7 +301,7 @@ internal partial class Module1 {
         MOUSE* result;
         try {
             if (ptr != null) {
-                result = flt(ptr);
+                result = InitMouse(ptr);
             }
             else {
                 result = null;
@@ -325,7 +325,7 @@ internal partial class Module1 {
         ASSEMBLYLIST* result;
         try {
             if (ptr != null) {
-                result = dbe(ptr);
+                result = ConstructAssemblyList(ptr);
             }
             else {
                 result = null;
@@ -373,7 +373,7 @@ internal partial class Module1 {
         ACCESSORY* result;
         try {
             if (ptr != null) {
-                result = cwd(ptr);
+                result = ConstructAccessory(ptr);
             }
             else {
                 result = null;
@@ -423,7 +423,7 @@ internal partial class Module1 {
         GLsetting* result;
         try {
             if (ptr != null) {
-                result = ezy(ptr);
+                result = ConstructGlSetting(ptr);
             }
             else {
                 result = null;
@@ -471,7 +471,7 @@ internal partial class Module1 {
         DOOR_CLASS* result;
         try {
             if (ptr != null) {
-                result = doa(ptr);
+                result = ConstructDoorClass(ptr);
             }
             else {
                 result = null;
@@ -495,7 +495,7 @@ internal partial class Module1 {
         Dx_Gl_Convert* result;
         try {
             if (ptr != null) {
-                result = doi(ptr);
+                result = ConstructDxGlConvert(ptr);
             }
             else {
                 result = null;
@@ -519,7 +519,7 @@ internal partial class Module1 {
         DimensionLine* result;
         try {
             if (ptr != null) {
-                result = dmt(ptr);
+                result = ConstructDimensionLine(ptr);
             }
             else {
                 result = null;
@@ -543,7 +543,7 @@ internal partial class Module1 {
         PARTSLIST* result;
         try {
             if (ptr != null) {
-                result = frv(ptr);
+                result = ConstructPartsList(ptr);
             }
             else {
                 result = null;
@@ -567,7 +567,7 @@ internal partial class Module1 {
         PARTSLIST* result;
         try {
             if (ptr != null) {
-                result = frv(ptr);
+                result = ConstructPartsList(ptr);
             }
             else {
                 result = null;
@@ -599,7 +599,7 @@ internal partial class Module1 {
         MAIN* result;
         try {
             if (ptr != null) {
-                result = fjw(ptr);
+                result = ConstructMain(ptr);
             }
             else {
                 result = null;
@@ -623,7 +623,7 @@ internal partial class Module1 {
         YukiBlock* result;
         try {
             if (ptr != null) {
-                result = fwz(ptr);
+                result = ConstructYukiBlock(ptr);
             }
             else {
                 result = null;
@@ -719,7 +719,7 @@ internal partial class Module1 {
         DSTABLE* result;
         try {
             if (ptr != null) {
-                result = dog(ptr);
+                result = ConstructDsTable(ptr);
             }
             else {
                 result = null;
@@ -743,7 +743,7 @@ internal partial class Module1 {
         DIRECTIONTABLE* result;
         try {
             if (ptr != null) {
-                result = dnf(ptr);
+                result = ConstructDirectionTable(ptr);
             }
             else {
                 result = null;
@@ -767,7 +767,7 @@ internal partial class Module1 {
         MOUSE* result;
         try {
             if (ptr != null) {
-                result = flt(ptr);
+                result = InitMouse(ptr);
             }
             else {
                 result = null;
@@ -791,7 +791,7 @@ internal partial class Module1 {
         ASSEMBLYLIST* result;
         try {
             if (ptr != null) {
-                result = dbe(ptr);
+                result = ConstructAssemblyList(ptr);
             }
             else {
                 result = null;
@@ -857,7 +857,7 @@ internal partial class Module1 {
         ACCESSORY* result;
         try {
             if (ptr != null) {
-                result = cwd(ptr);
+                result = ConstructAccessory(ptr);
             }
             else {
                 result = null;
@@ -905,7 +905,7 @@ internal partial class Module1 {
         GLsetting* result;
         try {
             if (ptr != null) {
-                result = ezy(ptr);
+                result = ConstructGlSetting(ptr);
             }
             else {
                 result = null;
@@ -953,7 +953,7 @@ internal partial class Module1 {
         DOOR_CLASS* result;
         try {
             if (ptr != null) {
-                result = doa(ptr);
+                result = ConstructDoorClass(ptr);
             }
             else {
                 result = null;
@@ -977,7 +977,7 @@ internal partial class Module1 {
         Dx_Gl_Convert* result;
         try {
             if (ptr != null) {
-                result = doi(ptr);
+                result = ConstructDxGlConvert(ptr);
             }
             else {
                 result = null;
@@ -1001,7 +1001,7 @@ internal partial class Module1 {
         DimensionLine* result;
         try {
             if (ptr != null) {
-                result = dmt(ptr);
+                result = ConstructDimensionLine(ptr);
             }
             else {
                 result = null;
@@ -1025,7 +1025,7 @@ internal partial class Module1 {
         PARTSLIST* result;
         try {
             if (ptr != null) {
-                result = frv(ptr);
+                result = ConstructPartsList(ptr);
             }
             else {
                 result = null;
@@ -1049,7 +1049,7 @@ internal partial class Module1 {
         PARTSLIST* result;
         try {
             if (ptr != null) {
-                result = frv(ptr);
+                result = ConstructPartsList(ptr);
             }
             else {
                 result = null;
@@ -1112,7 +1112,7 @@ internal partial class Module1 {
         MAIN* result;
         try {
             if (ptr != null) {
-                result = fjw(ptr);
+                result = ConstructMain(ptr);
             }
             else {
                 result = null;
@@ -1136,7 +1136,7 @@ internal partial class Module1 {
         YukiBlock* result;
         try {
             if (ptr != null) {
-                result = fwz(ptr);
+                result = ConstructYukiBlock(ptr);
             }
             else {
                 result = null;
@@ -1232,7 +1232,7 @@ internal partial class Module1 {
         DSTABLE* result;
         try {
             if (ptr != null) {
-                result = dog(ptr);
+                result = ConstructDsTable(ptr);
             }
             else {
                 result = null;
@@ -1256,7 +1256,7 @@ internal partial class Module1 {
         DIRECTIONTABLE* result;
         try {
             if (ptr != null) {
-                result = dnf(ptr);
+                result = ConstructDirectionTable(ptr);
             }
             else {
                 result = null;
@@ -1280,7 +1280,7 @@ internal partial class Module1 {
         MOUSE* result;
         try {
             if (ptr != null) {
-                result = flt(ptr);
+                result = InitMouse(ptr);
             }
             else {
                 result = null;
@@ -1304,7 +1304,7 @@ internal partial class Module1 {
         ASSEMBLYLIST* result;
         try {
             if (ptr != null) {
-                result = dbe(ptr);
+                result = ConstructAssemblyList(ptr);
             }
             else {
                 result = null;
@@ -1352,7 +1352,7 @@ internal partial class Module1 {
         ACCESSORY* result;
         try {
             if (ptr != null) {
-                result = cwd(ptr);
+                result = ConstructAccessory(ptr);
             }
             else {
                 result = null;
@@ -1400,7 +1400,7 @@ internal partial class Module1 {
         GLsetting* result;
         try {
             if (ptr != null) {
-                result = ezy(ptr);
+                result = ConstructGlSetting(ptr);
             }
             else {
                 result = null;
@@ -1448,7 +1448,7 @@ internal partial class Module1 {
         DOOR_CLASS* result;
         try {
             if (ptr != null) {
-                result = doa(ptr);
+                result = ConstructDoorClass(ptr);
             }
             else {
                 result = null;
@@ -1472,7 +1472,7 @@ internal partial class Module1 {
         Dx_Gl_Convert* result;
         try {
             if (ptr != null) {
-                result = doi(ptr);
+                result = ConstructDxGlConvert(ptr);
             }
             else {
                 result = null;
@@ -1496,7 +1496,7 @@ internal partial class Module1 {
         DimensionLine* result;
         try {
             if (ptr != null) {
-                result = dmt(ptr);
+                result = ConstructDimensionLine(ptr);
             }
             else {
                 result = null;
@@ -1520,7 +1520,7 @@ internal partial class Module1 {
         PARTSLIST* result;
         try {
             if (ptr != null) {
-                result = frv(ptr);
+                result = ConstructPartsList(ptr);
             }
             else {
                 result = null;
@@ -1544,7 +1544,7 @@ internal partial class Module1 {
         PARTSLIST* result;
         try {
             if (ptr != null) {
-                result = frv(ptr);
+                result = ConstructPartsList(ptr);
             }
             else {
                 result = null;

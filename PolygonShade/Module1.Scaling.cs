@@ -123,7 +123,7 @@ internal partial class Module1
         try
         {
             // The field receives the initializer's return value, not the raw block.
-            record = memory != null ? fjw(memory) : null;
+            record = memory != null ? ConstructMain(memory) : null;
             // This is set only after the initializer returns normally. The finally block uses it
             // to tell success from an exception.
             constructed = true;
@@ -148,7 +148,7 @@ internal partial class Module1
         YukiBlock* record;
         try
         {
-            record = memory != null ? fwz(memory) : null;
+            record = memory != null ? ConstructYukiBlock(memory) : null;
             constructed = true;
         }
         finally
@@ -234,7 +234,7 @@ internal partial class Module1
         DSTABLE* record;
         try
         {
-            record = memory != null ? dog(memory) : null;
+            record = memory != null ? ConstructDsTable(memory) : null;
             constructed = true;
         }
         finally
@@ -254,7 +254,7 @@ internal partial class Module1
         DIRECTIONTABLE* record;
         try
         {
-            record = memory != null ? dnf(memory) : null;
+            record = memory != null ? ConstructDirectionTable(memory) : null;
             constructed = true;
         }
         finally
@@ -276,7 +276,7 @@ internal partial class Module1
         MOUSE* record;
         try
         {
-            record = memory != null ? flt(memory) : null;
+            record = memory != null ? InitMouse(memory) : null;
             constructed = true;
         }
         finally
@@ -296,7 +296,7 @@ internal partial class Module1
         ASSEMBLYLIST* record;
         try
         {
-            record = memory != null ? dbe(memory) : null;
+            record = memory != null ? ConstructAssemblyList(memory) : null;
             constructed = true;
         }
         finally
@@ -336,7 +336,7 @@ internal partial class Module1
         ACCESSORY* record;
         try
         {
-            record = memory != null ? cwd(memory) : null;
+            record = memory != null ? ConstructAccessory(memory) : null;
             constructed = true;
         }
         finally
@@ -378,7 +378,7 @@ internal partial class Module1
         GLsetting* record;
         try
         {
-            record = memory != null ? ezy(memory) : null;
+            record = memory != null ? ConstructGlSetting(memory) : null;
             constructed = true;
         }
         finally
@@ -419,7 +419,7 @@ internal partial class Module1
         DOOR_CLASS* record;
         try
         {
-            record = memory != null ? doa(memory) : null;
+            record = memory != null ? ConstructDoorClass(memory) : null;
             constructed = true;
         }
         finally
@@ -439,7 +439,7 @@ internal partial class Module1
         Dx_Gl_Convert* record;
         try
         {
-            record = memory != null ? doi(memory) : null;
+            record = memory != null ? ConstructDxGlConvert(memory) : null;
             constructed = true;
         }
         finally
@@ -459,7 +459,7 @@ internal partial class Module1
         DimensionLine* record;
         try
         {
-            record = memory != null ? dmt(memory) : null;
+            record = memory != null ? ConstructDimensionLine(memory) : null;
             constructed = true;
         }
         finally
@@ -483,7 +483,7 @@ internal partial class Module1
         PARTSLIST* record;
         try
         {
-            record = memory != null ? frv(memory) : null;
+            record = memory != null ? ConstructPartsList(memory) : null;
             constructed = true;
         }
         finally
@@ -507,7 +507,7 @@ internal partial class Module1
         PARTSLIST* record;
         try
         {
-            record = memory != null ? frv(memory) : null;
+            record = memory != null ? ConstructPartsList(memory) : null;
             constructed = true;
         }
         finally
@@ -530,7 +530,7 @@ internal partial class Module1
         MAIN* record;
         try
         {
-            record = memory != null ? fjw(memory) : null;
+            record = memory != null ? ConstructMain(memory) : null;
             constructed = true;
         }
         finally
@@ -550,7 +550,7 @@ internal partial class Module1
         YukiBlock* record;
         try
         {
-            record = memory != null ? fwz(memory) : null;
+            record = memory != null ? ConstructYukiBlock(memory) : null;
             constructed = true;
         }
         finally
@@ -630,7 +630,7 @@ internal partial class Module1
         DSTABLE* record;
         try
         {
-            record = memory != null ? dog(memory) : null;
+            record = memory != null ? ConstructDsTable(memory) : null;
             constructed = true;
         }
         finally
@@ -650,7 +650,7 @@ internal partial class Module1
         DIRECTIONTABLE* record;
         try
         {
-            record = memory != null ? dnf(memory) : null;
+            record = memory != null ? ConstructDirectionTable(memory) : null;
             constructed = true;
         }
         finally
@@ -670,7 +670,7 @@ internal partial class Module1
         MOUSE* record;
         try
         {
-            record = memory != null ? flt(memory) : null;
+            record = memory != null ? InitMouse(memory) : null;
             constructed = true;
         }
         finally
@@ -690,7 +690,7 @@ internal partial class Module1
         ASSEMBLYLIST* record;
         try
         {
-            record = memory != null ? dbe(memory) : null;
+            record = memory != null ? ConstructAssemblyList(memory) : null;
             constructed = true;
         }
         finally
@@ -730,7 +730,7 @@ internal partial class Module1
         ACCESSORY* record;
         try
         {
-            record = memory != null ? cwd(memory) : null;
+            record = memory != null ? ConstructAccessory(memory) : null;
             constructed = true;
         }
         finally
@@ -774,7 +774,7 @@ internal partial class Module1
         GLsetting* record;
         try
         {
-            record = memory != null ? ezy(memory) : null;
+            record = memory != null ? ConstructGlSetting(memory) : null;
             constructed = true;
         }
         finally
@@ -814,7 +814,7 @@ internal partial class Module1
         DOOR_CLASS* record;
         try
         {
-            record = memory != null ? doa(memory) : null;
+            record = memory != null ? ConstructDoorClass(memory) : null;
             constructed = true;
         }
         finally
@@ -834,7 +834,7 @@ internal partial class Module1
         Dx_Gl_Convert* record;
         try
         {
-            record = memory != null ? doi(memory) : null;
+            record = memory != null ? ConstructDxGlConvert(memory) : null;
             constructed = true;
         }
         finally
@@ -854,7 +854,7 @@ internal partial class Module1
         DimensionLine* record;
         try
         {
-            record = memory != null ? dmt(memory) : null;
+            record = memory != null ? ConstructDimensionLine(memory) : null;
             constructed = true;
         }
         finally
@@ -874,7 +874,7 @@ internal partial class Module1
         PARTSLIST* record;
         try
         {
-            record = memory != null ? frv(memory) : null;
+            record = memory != null ? ConstructPartsList(memory) : null;
             constructed = true;
         }
         finally
@@ -894,7 +894,7 @@ internal partial class Module1
         PARTSLIST* record;
         try
         {
-            record = memory != null ? frv(memory) : null;
+            record = memory != null ? ConstructPartsList(memory) : null;
             constructed = true;
         }
         finally
@@ -914,7 +914,7 @@ internal partial class Module1
         MAIN* record;
         try
         {
-            record = memory != null ? fjw(memory) : null;
+            record = memory != null ? ConstructMain(memory) : null;
             constructed = true;
         }
         finally
@@ -934,7 +934,7 @@ internal partial class Module1
         YukiBlock* record;
         try
         {
-            record = memory != null ? fwz(memory) : null;
+            record = memory != null ? ConstructYukiBlock(memory) : null;
             constructed = true;
         }
         finally
@@ -1014,7 +1014,7 @@ internal partial class Module1
         DSTABLE* record;
         try
         {
-            record = memory != null ? dog(memory) : null;
+            record = memory != null ? ConstructDsTable(memory) : null;
             constructed = true;
         }
         finally
@@ -1034,7 +1034,7 @@ internal partial class Module1
         DIRECTIONTABLE* record;
         try
         {
-            record = memory != null ? dnf(memory) : null;
+            record = memory != null ? ConstructDirectionTable(memory) : null;
             constructed = true;
         }
         finally
@@ -1054,7 +1054,7 @@ internal partial class Module1
         MOUSE* record;
         try
         {
-            record = memory != null ? flt(memory) : null;
+            record = memory != null ? InitMouse(memory) : null;
             constructed = true;
         }
         finally
@@ -1074,7 +1074,7 @@ internal partial class Module1
         ASSEMBLYLIST* record;
         try
         {
-            record = memory != null ? dbe(memory) : null;
+            record = memory != null ? ConstructAssemblyList(memory) : null;
             constructed = true;
         }
         finally
@@ -1114,7 +1114,7 @@ internal partial class Module1
         ACCESSORY* record;
         try
         {
-            record = memory != null ? cwd(memory) : null;
+            record = memory != null ? ConstructAccessory(memory) : null;
             constructed = true;
         }
         finally
@@ -1157,7 +1157,7 @@ internal partial class Module1
         GLsetting* record;
         try
         {
-            record = memory != null ? ezy(memory) : null;
+            record = memory != null ? ConstructGlSetting(memory) : null;
             constructed = true;
         }
         finally
@@ -1197,7 +1197,7 @@ internal partial class Module1
         DOOR_CLASS* record;
         try
         {
-            record = memory != null ? doa(memory) : null;
+            record = memory != null ? ConstructDoorClass(memory) : null;
             constructed = true;
         }
         finally
@@ -1217,7 +1217,7 @@ internal partial class Module1
         Dx_Gl_Convert* record;
         try
         {
-            record = memory != null ? doi(memory) : null;
+            record = memory != null ? ConstructDxGlConvert(memory) : null;
             constructed = true;
         }
         finally
@@ -1237,7 +1237,7 @@ internal partial class Module1
         DimensionLine* record;
         try
         {
-            record = memory != null ? dmt(memory) : null;
+            record = memory != null ? ConstructDimensionLine(memory) : null;
             constructed = true;
         }
         finally
@@ -1257,7 +1257,7 @@ internal partial class Module1
         PARTSLIST* record;
         try
         {
-            record = memory != null ? frv(memory) : null;
+            record = memory != null ? ConstructPartsList(memory) : null;
             constructed = true;
         }
         finally
@@ -1277,7 +1277,7 @@ internal partial class Module1
         PARTSLIST* record;
         try
         {
-            record = memory != null ? frv(memory) : null;
+            record = memory != null ? ConstructPartsList(memory) : null;
             constructed = true;
         }
         finally
@@ -1297,7 +1297,7 @@ internal partial class Module1
         MAIN* record;
         try
         {
-            record = memory != null ? fjw(memory) : null;
+            record = memory != null ? ConstructMain(memory) : null;
             constructed = true;
         }
         finally
@@ -1317,7 +1317,7 @@ internal partial class Module1
         YukiBlock* record;
         try
         {
-            record = memory != null ? fwz(memory) : null;
+            record = memory != null ? ConstructYukiBlock(memory) : null;
             constructed = true;
         }
         finally
@@ -1397,7 +1397,7 @@ internal partial class Module1
         DSTABLE* record;
         try
         {
-            record = memory != null ? dog(memory) : null;
+            record = memory != null ? ConstructDsTable(memory) : null;
             constructed = true;
         }
         finally
@@ -1417,7 +1417,7 @@ internal partial class Module1
         DIRECTIONTABLE* record;
         try
         {
-            record = memory != null ? dnf(memory) : null;
+            record = memory != null ? ConstructDirectionTable(memory) : null;
             constructed = true;
         }
         finally
@@ -1437,7 +1437,7 @@ internal partial class Module1
         MOUSE* record;
         try
         {
-            record = memory != null ? flt(memory) : null;
+            record = memory != null ? InitMouse(memory) : null;
             constructed = true;
         }
         finally
@@ -1457,7 +1457,7 @@ internal partial class Module1
         ASSEMBLYLIST* record;
         try
         {
-            record = memory != null ? dbe(memory) : null;
+            record = memory != null ? ConstructAssemblyList(memory) : null;
             constructed = true;
         }
         finally
@@ -1497,7 +1497,7 @@ internal partial class Module1
         ACCESSORY* record;
         try
         {
-            record = memory != null ? cwd(memory) : null;
+            record = memory != null ? ConstructAccessory(memory) : null;
             constructed = true;
         }
         finally
@@ -1541,7 +1541,7 @@ internal partial class Module1
         GLsetting* record;
         try
         {
-            record = memory != null ? ezy(memory) : null;
+            record = memory != null ? ConstructGlSetting(memory) : null;
             constructed = true;
         }
         finally

@@ -673,7 +673,7 @@ internal partial class Module1
 		MAIN* table;
 		try
 		{
-			table = memory != null ? fjw(memory) : null;
+			table = memory != null ? ConstructMain(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -693,7 +693,7 @@ internal partial class Module1
 		YukiBlock* table;
 		try
 		{
-			table = memory != null ? fwz(memory) : null;
+			table = memory != null ? ConstructYukiBlock(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -773,7 +773,7 @@ internal partial class Module1
 		DSTABLE* table;
 		try
 		{
-			table = memory != null ? dog(memory) : null;
+			table = memory != null ? ConstructDsTable(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -793,7 +793,7 @@ internal partial class Module1
 		DIRECTIONTABLE* table;
 		try
 		{
-			table = memory != null ? dnf(memory) : null;
+			table = memory != null ? ConstructDirectionTable(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -813,7 +813,7 @@ internal partial class Module1
 		MOUSE* table;
 		try
 		{
-			table = memory != null ? flt(memory) : null;
+			table = memory != null ? InitMouse(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -833,7 +833,7 @@ internal partial class Module1
 		ASSEMBLYLIST* table;
 		try
 		{
-			table = memory != null ? dbe(memory) : null;
+			table = memory != null ? ConstructAssemblyList(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -873,7 +873,7 @@ internal partial class Module1
 		ACCESSORY* table;
 		try
 		{
-			table = memory != null ? cwd(memory) : null;
+			table = memory != null ? ConstructAccessory(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -914,7 +914,7 @@ internal partial class Module1
 		GLsetting* table;
 		try
 		{
-			table = memory != null ? ezy(memory) : null;
+			table = memory != null ? ConstructGlSetting(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -954,7 +954,7 @@ internal partial class Module1
 		DOOR_CLASS* table;
 		try
 		{
-			table = memory != null ? doa(memory) : null;
+			table = memory != null ? ConstructDoorClass(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -974,7 +974,7 @@ internal partial class Module1
 		Dx_Gl_Convert* table;
 		try
 		{
-			table = memory != null ? doi(memory) : null;
+			table = memory != null ? ConstructDxGlConvert(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -994,7 +994,7 @@ internal partial class Module1
 		DimensionLine* table;
 		try
 		{
-			table = memory != null ? dmt(memory) : null;
+			table = memory != null ? ConstructDimensionLine(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -1014,7 +1014,7 @@ internal partial class Module1
 		PARTSLIST* table;
 		try
 		{
-			table = memory != null ? frv(memory) : null;
+			table = memory != null ? ConstructPartsList(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -1034,7 +1034,7 @@ internal partial class Module1
 		PARTSLIST* table;
 		try
 		{
-			table = memory != null ? frv(memory) : null;
+			table = memory != null ? ConstructPartsList(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -1054,7 +1054,7 @@ internal partial class Module1
 		MAIN* table;
 		try
 		{
-			table = memory != null ? fjw(memory) : null;
+			table = memory != null ? ConstructMain(memory) : null;
 			constructed = true;
 		}
 		finally
@@ -1074,7 +1074,7 @@ internal partial class Module1
 		YukiBlock* table;
 		try
 		{
-			table = memory != null ? fwz(memory) : null;
+			table = memory != null ? ConstructYukiBlock(memory) : null;
 			constructed = true;
 		}
 		finally

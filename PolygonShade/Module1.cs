@@ -17,7 +17,7 @@ internal partial class Module1
 			// The initializer runs only when allocation returned non-null. If @new gives back
 			// null, ptr stays null and agy is set to null, so code that reads these globals has to
 			// allow for a null pointer.
-			ptr = (memory == null) ? null : Module1.fjw(memory);
+			ptr = (memory == null) ? null : Module1.ConstructMain(memory);
 		}
 		catch
 		{
@@ -35,13 +35,13 @@ internal partial class Module1
 	}
 	internal static unsafe void CreateYukiState1()
 	{
-		// YukiBlock takes 96 bytes. If fwz throws, those 96 bytes are released and afz is left
+		// YukiBlock takes 96 bytes. If ConstructYukiBlock throws, those 96 bytes are released and afz is left
 		// unchanged.
 		YukiBlock* memory = (YukiBlock*)Module1.@new(96u);
 		YukiBlock* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.fwz(memory);
+			ptr = (memory == null) ? null : Module1.ConstructYukiBlock(memory);
 		}
 		catch
 		{
@@ -113,7 +113,7 @@ internal partial class Module1
 		DSTABLE* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dog(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDsTable(memory);
 		}
 		catch
 		{
@@ -129,7 +129,7 @@ internal partial class Module1
 		DIRECTIONTABLE* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dnf(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDirectionTable(memory);
 		}
 		catch
 		{
@@ -140,12 +140,12 @@ internal partial class Module1
 	}
 	internal static unsafe void CreateMouseState1()
 	{
-		// MOUSE takes 424 bytes, and the same 424 is released if flt throws.
+		// MOUSE takes 424 bytes, and the same 424 is released if InitMouse throws.
 		MOUSE* memory = (MOUSE*)Module1.@new(424u);
 		MOUSE* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.flt(memory);
+			ptr = (memory == null) ? null : Module1.InitMouse(memory);
 		}
 		catch
 		{
@@ -160,7 +160,7 @@ internal partial class Module1
 		ASSEMBLYLIST* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dbe(memory);
+			ptr = (memory == null) ? null : Module1.ConstructAssemblyList(memory);
 		}
 		catch
 		{
@@ -191,7 +191,7 @@ internal partial class Module1
 		ACCESSORY* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.cwd(memory);
+			ptr = (memory == null) ? null : Module1.ConstructAccessory(memory);
 		}
 		catch
 		{
@@ -226,9 +226,9 @@ internal partial class Module1
 		GLsetting* ptr;
 		try
 		{
-			// The pointer stored in agd is whatever ezy returns, not the raw memory pointer. The
+			// The pointer stored in agd is whatever ConstructGlSetting returns, not the raw memory pointer. The
 			// same holds for every initializer in this file.
-			ptr = (memory == null) ? null : Module1.ezy(memory);
+			ptr = (memory == null) ? null : Module1.ConstructGlSetting(memory);
 		}
 		catch
 		{
@@ -260,7 +260,7 @@ internal partial class Module1
 		DOOR_CLASS* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.doa(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDoorClass(memory);
 		}
 		catch
 		{
@@ -271,12 +271,12 @@ internal partial class Module1
 	}
 	internal static unsafe void CreateDxGlConverter1()
 	{
-		// Dx_Gl_Convert takes 48 bytes, and the same count goes to delete if doi throws.
+		// Dx_Gl_Convert takes 48 bytes, and the same count goes to delete if ConstructDxGlConvert throws.
 		Dx_Gl_Convert* memory = (Dx_Gl_Convert*)Module1.@new(48u);
 		Dx_Gl_Convert* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.doi(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDxGlConvert(memory);
 		}
 		catch
 		{
@@ -291,7 +291,7 @@ internal partial class Module1
 		DimensionLine* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dmt(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDimensionLine(memory);
 		}
 		catch
 		{
@@ -303,12 +303,12 @@ internal partial class Module1
 	internal static unsafe void CreatePartsList1()
 	{
 		// Each parts list gets its own 328-byte block. Although every one of them is initialized
-		// by frv, afy and agc never share storage.
+		// by ConstructPartsList, afy and agc never share storage.
 		PARTSLIST* memory = (PARTSLIST*)Module1.@new(328u);
 		PARTSLIST* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.frv(memory);
+			ptr = (memory == null) ? null : Module1.ConstructPartsList(memory);
 		}
 		catch
 		{
@@ -327,7 +327,7 @@ internal partial class Module1
 		PARTSLIST* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.frv(memory);
+			ptr = (memory == null) ? null : Module1.ConstructPartsList(memory);
 		}
 		catch
 		{
@@ -347,7 +347,7 @@ internal partial class Module1
 		MAIN* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.fjw(memory);
+			ptr = (memory == null) ? null : Module1.ConstructMain(memory);
 		}
 		catch
 		{
@@ -362,7 +362,7 @@ internal partial class Module1
 		YukiBlock* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.fwz(memory);
+			ptr = (memory == null) ? null : Module1.ConstructYukiBlock(memory);
 		}
 		catch
 		{
@@ -422,7 +422,7 @@ internal partial class Module1
 		DSTABLE* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dog(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDsTable(memory);
 		}
 		catch
 		{
@@ -437,7 +437,7 @@ internal partial class Module1
 		DIRECTIONTABLE* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dnf(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDirectionTable(memory);
 		}
 		catch
 		{
@@ -452,7 +452,7 @@ internal partial class Module1
 		MOUSE* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.flt(memory);
+			ptr = (memory == null) ? null : Module1.InitMouse(memory);
 		}
 		catch
 		{
@@ -467,7 +467,7 @@ internal partial class Module1
 		ASSEMBLYLIST* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dbe(memory);
+			ptr = (memory == null) ? null : Module1.ConstructAssemblyList(memory);
 		}
 		catch
 		{
@@ -497,7 +497,7 @@ internal partial class Module1
 		ACCESSORY* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.cwd(memory);
+			ptr = (memory == null) ? null : Module1.ConstructAccessory(memory);
 		}
 		catch
 		{
@@ -528,7 +528,7 @@ internal partial class Module1
 		GLsetting* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.ezy(memory);
+			ptr = (memory == null) ? null : Module1.ConstructGlSetting(memory);
 		}
 		catch
 		{
@@ -558,7 +558,7 @@ internal partial class Module1
 		DOOR_CLASS* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.doa(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDoorClass(memory);
 		}
 		catch
 		{
@@ -573,7 +573,7 @@ internal partial class Module1
 		Dx_Gl_Convert* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.doi(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDxGlConvert(memory);
 		}
 		catch
 		{
@@ -588,7 +588,7 @@ internal partial class Module1
 		DimensionLine* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dmt(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDimensionLine(memory);
 		}
 		catch
 		{
@@ -603,7 +603,7 @@ internal partial class Module1
 		PARTSLIST* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.frv(memory);
+			ptr = (memory == null) ? null : Module1.ConstructPartsList(memory);
 		}
 		catch
 		{
@@ -618,7 +618,7 @@ internal partial class Module1
 		PARTSLIST* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.frv(memory);
+			ptr = (memory == null) ? null : Module1.ConstructPartsList(memory);
 		}
 		catch
 		{
@@ -637,7 +637,7 @@ internal partial class Module1
 		MAIN* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.fjw(memory);
+			ptr = (memory == null) ? null : Module1.ConstructMain(memory);
 		}
 		catch
 		{
@@ -652,7 +652,7 @@ internal partial class Module1
 		YukiBlock* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.fwz(memory);
+			ptr = (memory == null) ? null : Module1.ConstructYukiBlock(memory);
 		}
 		catch
 		{
@@ -712,7 +712,7 @@ internal partial class Module1
 		DSTABLE* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dog(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDsTable(memory);
 		}
 		catch
 		{
@@ -727,7 +727,7 @@ internal partial class Module1
 		DIRECTIONTABLE* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dnf(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDirectionTable(memory);
 		}
 		catch
 		{
@@ -742,7 +742,7 @@ internal partial class Module1
 		MOUSE* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.flt(memory);
+			ptr = (memory == null) ? null : Module1.InitMouse(memory);
 		}
 		catch
 		{
@@ -757,7 +757,7 @@ internal partial class Module1
 		ASSEMBLYLIST* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dbe(memory);
+			ptr = (memory == null) ? null : Module1.ConstructAssemblyList(memory);
 		}
 		catch
 		{
@@ -787,7 +787,7 @@ internal partial class Module1
 		ACCESSORY* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.cwd(memory);
+			ptr = (memory == null) ? null : Module1.ConstructAccessory(memory);
 		}
 		catch
 		{
@@ -818,7 +818,7 @@ internal partial class Module1
 		GLsetting* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.ezy(memory);
+			ptr = (memory == null) ? null : Module1.ConstructGlSetting(memory);
 		}
 		catch
 		{
@@ -848,7 +848,7 @@ internal partial class Module1
 		DOOR_CLASS* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.doa(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDoorClass(memory);
 		}
 		catch
 		{
@@ -863,7 +863,7 @@ internal partial class Module1
 		Dx_Gl_Convert* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.doi(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDxGlConvert(memory);
 		}
 		catch
 		{
@@ -878,7 +878,7 @@ internal partial class Module1
 		DimensionLine* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dmt(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDimensionLine(memory);
 		}
 		catch
 		{
@@ -893,7 +893,7 @@ internal partial class Module1
 		PARTSLIST* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.frv(memory);
+			ptr = (memory == null) ? null : Module1.ConstructPartsList(memory);
 		}
 		catch
 		{
@@ -908,7 +908,7 @@ internal partial class Module1
 		PARTSLIST* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.frv(memory);
+			ptr = (memory == null) ? null : Module1.ConstructPartsList(memory);
 		}
 		catch
 		{
@@ -926,7 +926,7 @@ internal partial class Module1
 		MAIN* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.fjw(memory);
+			ptr = (memory == null) ? null : Module1.ConstructMain(memory);
 		}
 		catch
 		{
@@ -941,7 +941,7 @@ internal partial class Module1
 		YukiBlock* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.fwz(memory);
+			ptr = (memory == null) ? null : Module1.ConstructYukiBlock(memory);
 		}
 		catch
 		{
@@ -1002,7 +1002,7 @@ internal partial class Module1
 		DSTABLE* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dog(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDsTable(memory);
 		}
 		catch
 		{
@@ -1017,7 +1017,7 @@ internal partial class Module1
 		DIRECTIONTABLE* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dnf(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDirectionTable(memory);
 		}
 		catch
 		{
@@ -1032,7 +1032,7 @@ internal partial class Module1
 		MOUSE* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.flt(memory);
+			ptr = (memory == null) ? null : Module1.InitMouse(memory);
 		}
 		catch
 		{
@@ -1047,7 +1047,7 @@ internal partial class Module1
 		ASSEMBLYLIST* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dbe(memory);
+			ptr = (memory == null) ? null : Module1.ConstructAssemblyList(memory);
 		}
 		catch
 		{
@@ -1077,7 +1077,7 @@ internal partial class Module1
 		ACCESSORY* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.cwd(memory);
+			ptr = (memory == null) ? null : Module1.ConstructAccessory(memory);
 		}
 		catch
 		{
@@ -1108,7 +1108,7 @@ internal partial class Module1
 		GLsetting* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.ezy(memory);
+			ptr = (memory == null) ? null : Module1.ConstructGlSetting(memory);
 		}
 		catch
 		{
@@ -1138,7 +1138,7 @@ internal partial class Module1
 		DOOR_CLASS* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.doa(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDoorClass(memory);
 		}
 		catch
 		{
@@ -1153,7 +1153,7 @@ internal partial class Module1
 		Dx_Gl_Convert* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.doi(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDxGlConvert(memory);
 		}
 		catch
 		{
@@ -1168,7 +1168,7 @@ internal partial class Module1
 		DimensionLine* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.dmt(memory);
+			ptr = (memory == null) ? null : Module1.ConstructDimensionLine(memory);
 		}
 		catch
 		{
@@ -1183,7 +1183,7 @@ internal partial class Module1
 		PARTSLIST* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.frv(memory);
+			ptr = (memory == null) ? null : Module1.ConstructPartsList(memory);
 		}
 		catch
 		{
@@ -1198,7 +1198,7 @@ internal partial class Module1
 		PARTSLIST* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.frv(memory);
+			ptr = (memory == null) ? null : Module1.ConstructPartsList(memory);
 		}
 		catch
 		{
@@ -1217,7 +1217,7 @@ internal partial class Module1
 		MAIN* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.fjw(memory);
+			ptr = (memory == null) ? null : Module1.ConstructMain(memory);
 		}
 		catch
 		{
@@ -1232,7 +1232,7 @@ internal partial class Module1
 		YukiBlock* ptr;
 		try
 		{
-			ptr = (memory == null) ? null : Module1.fwz(memory);
+			ptr = (memory == null) ? null : Module1.ConstructYukiBlock(memory);
 		}
 		catch
 		{
