@@ -24,9 +24,9 @@ namespace PolygonShade
 		private unsafe void button_do_Click(object sender, System.EventArgs e)
 		{
 			
-			// dnx is given the stored left-button position before fra runs. Keep this order.
-			Module1.dnx(Module1.LeftButtonDown_mousecoo);
-			Module1.fra();
+			// ApplyMousePoint is given the stored left-button position before RedrawView runs. Keep this order.
+			Module1.ApplyMousePoint(Module1.LeftButtonDown_mousecoo);
+			Module1.RedrawView();
 			
 		}
 		private void MyForm_SizeChanged(object sender, System.EventArgs e)
@@ -35,10 +35,10 @@ namespace PolygonShade
 		
 		private static void RotateModeCancel()
 		{
-			// Both cancel methods run fpz and then fra in the same order. Keep the two in step if
-			// either one changes.
-			Module1.fpz();
-			Module1.fra();
+			// Both cancel methods run EndMode and then RedrawView in the same order. Keep the two in
+			// step if either one changes.
+			Module1.EndMode();
+			Module1.RedrawView();
 		}
 		
 		private void hidemodeText(int flag)
@@ -61,8 +61,8 @@ namespace PolygonShade
 
 		private static void ShiftModeCancel()
 		{
-			Module1.fpz();
-			Module1.fra();
+			Module1.EndMode();
+			Module1.RedrawView();
 		}
 		private void textBox_dl_length_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{

@@ -15,14 +15,14 @@ internal partial class Module1
 	internal static string loadedFile;
 
 	/// <summary>Applies the stored left-button point to the camera on MouseState.</summary>
-	internal static unsafe void dnx(d.MousePoint mousecoo)
+	internal static unsafe void ApplyMousePoint(d.MousePoint mousecoo)
 	{
 		double* point = (double*)&mousecoo;
 		SetMouseScreenPoint(MouseState, point[0], point[1]);
 	}
 
 	/// <summary>Redraws the main window's view through the project's drawing code.</summary>
-	internal static unsafe void fra()
+	internal static unsafe void RedrawView()
 	{
 		PolygonShade.MyForm main = Application.OpenForms.OfType<PolygonShade.MyForm>().FirstOrDefault();
 		if (main != null && GlSetting != null)
@@ -32,7 +32,7 @@ internal partial class Module1
 	}
 
 	/// <summary>Ends a rotate or shift mode; those modes live in the engine, so nothing is left to reset here.</summary>
-	internal static void fpz()
+	internal static void EndMode()
 	{
 	}
 
