@@ -376,14 +376,14 @@ namespace PolygonShade
                 {
                     buflocal++;
                 }
-                // The terminator is excluded from number, so dgg receives only the payload byte
+                // The terminator is excluded from number, so AssignChars receives only the payload byte
                 // count.
                 number = (int)(buflocal - backupbuflocal);
-                Module1.dgg(os, backupbuflocal, (UInt32)number);
+                Module1.AssignChars(os, backupbuflocal, (UInt32)number);
                 // The free must use the start pointer, not the advanced buflocal, since
                 // FreeHGlobal needs the exact address StringToHGlobalAnsi returned.
                 IntPtr ptb = new IntPtr((void*)backupbuflocal);
-                // The buffer is released as soon as dgg returns, so nothing may keep using
+                // The buffer is released as soon as AssignChars returns, so nothing may keep using
                 // backupbuflocal after this point.
                 Marshal.FreeHGlobal(ptb);
                 return true;

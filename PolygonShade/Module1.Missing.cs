@@ -60,7 +60,7 @@ internal partial class Module1
 
 	internal static unsafe void AssignString(std.StdString* d, std.StdString* s)
 	{
-		dgg((StdString*)d, StringData(s), *(uint*)((byte*)s + 16));
+		AssignChars((StdString*)d, StringData(s), *(uint*)((byte*)s + 16));
 	}
 
 	internal static unsafe double RoundToDigits(YukiBlock* y, double v, int digits)

@@ -1092,14 +1092,14 @@ internal partial class Module1 {
 
     /// <summary>
     /// Strict ordering for parts-list lines: by name first, then by obj_mark when the names match
-    /// according to djz. For example, ("A","2") sorts before ("B","1"), and ("A","1") before
+    /// according to StringEquals. For example, ("A","2") sorts before ("B","1"), and ("A","1") before
     /// ("A","2"). Equal lines return false both ways, as a sort predicate requires.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsPartsLineLess(PARTSLIST.partslist_line* left, PARTSLIST.partslist_line* right) {
         // The mark breaks ties only between equal names. If the order were swapped, lines would
         // group by mark instead of by name.
-        if (djz(&left->name, &right->name)) {
+        if (StringEquals(&left->name, &right->name)) {
             return CompareStdStrings(&left->obj_mark, &right->obj_mark) < 0;
         }
 
@@ -1563,17 +1563,17 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// The head handled here sits 104 bytes into the given object. fst runs on it before
+    /// The head handled here sits 104 bytes into the given object. DestroyStreamBuffer runs on it before
     /// FreeNative, so it is cleared before its storage goes.
     /// </summary>
     internal static unsafe void ResetTreeHead(TreeHead* treeHead) {
         TreeHead* head = (TreeHead*)((byte*)treeHead + 104);
-        fst(head);
+        DestroyStreamBuffer(head);
         FreeNative((NativeHandle*)head);
     }
 
     /// <summary>
-    /// Runs dey on every slot in [begin, end), then sets end back to begin. Capacity is kept, so
+    /// Runs ReleaseCString on every slot in [begin, end), then sets end back to begin. Capacity is kept, so
     /// later appends reuse the storage. An empty vector skips the loop.
     /// </summary>
     internal static unsafe void ClearStringVector(IntVector* vector) {
@@ -1581,7 +1581,7 @@ internal partial class Module1 {
         StringRef* ptr2 = *(StringRef**)vector;
         if (ptr2 != ptr) {
             do {
-                dey((CStringSlot*)ptr2);
+                ReleaseCString((CStringSlot*)ptr2);
                 ptr2 = (StringRef*)((byte*)ptr2 + 4);
             }
             while (ptr2 != ptr);
@@ -1592,7 +1592,7 @@ internal partial class Module1 {
 
     /// <summary>
     /// Same layout as the parts list, but with 4-byte string slots: begin at 0, end at 4, capacity
-    /// end at 8. With spare room the string is stored in place; otherwise ftq handles the full
+    /// end at 8. With spare room the string is stored in place; otherwise InsertStringPointerGrowing handles the full
     /// case.
     /// </summary>
     internal static unsafe void AppendStringPointer(IntVector* vector, StringRef* value) {
@@ -1602,23 +1602,23 @@ internal partial class Module1 {
             return;
         }
 
-        ftq(vector, num, value);
+        InsertStringPointerGrowing(vector, num, value);
     }
 
     /// <summary>
     /// Precondition: the caller has already checked that there is room at the end. The string data
-    /// header sits 16 bytes before the character pointer. dhy is given that header, and the slot
+    /// header sits 16 bytes before the character pointer. AddRefStringData is given that header, and the slot
     /// gets the returned header plus 16, so the slot points at characters like the source does.
     /// </summary>
     internal static unsafe void AppendStringData(IntVector* vector, StringRef* value) {
         StringRef* ptr = *(StringRef**)((byte*)vector + 4);
-        Atl.CStringData* ptr2 = dhy((Atl.CStringData*)(*(byte**)value - 16));
+        Atl.CStringData* ptr2 = AddRefStringData((Atl.CStringData*)(*(byte**)value - 16));
         *(byte**)ptr = (byte*)ptr2 + 16;
         *(int*)((byte*)vector + 4) += 4;
     }
 
     internal static unsafe void ReleaseStringVector(IntVector* vector) {
-        ftd(vector);
+        DestroyStringVector(vector);
     }
 
     /// <summary>
@@ -1658,21 +1658,21 @@ internal partial class Module1 {
     /// <summary>
     /// Offset 4 is the end of the used range and offset 8 is the end of capacity. While they
     /// differ, the line is built in place at the end, and end advances by one 328-byte slot. When
-    /// they are equal the list is full, and fts takes the growing path instead.
+    /// they are equal the list is full, and InsertPartsLineGrowing takes the growing path instead.
     /// </summary>
     internal static unsafe void AppendPartsLine(PartsListVector* list, PARTSLIST.partslist_line* line) {
         uint num = (uint)*(int*)((byte*)list + 4);
         if (*(int*)((byte*)list + 8) != (int)num) {
-            fry(num, line);
+            CopyConstructPartsLine(num, line);
             *(int*)((byte*)list + 4) += 328;
         }
         else {
-            fts(list, num, line);
+            InsertPartsLineGrowing(list, num, line);
         }
     }
 
     internal static unsafe void ClearPartsList(PartsListVector* list) {
-        ftf(list);
+        ClearPartsLines(list);
     }
 
     /// <summary>
@@ -1696,7 +1696,7 @@ internal partial class Module1 {
 
         // Lengths are passed explicitly, so embedded zero bytes take part in the comparison and no
         // terminator is needed.
-        return ftt(ptr2, *(uint*)((byte*)left + 16), ptr, *(uint*)((byte*)right + 16));
+        return CompareChars(ptr2, *(uint*)((byte*)left + 16), ptr, *(uint*)((byte*)right + 16));
     }
 
     /// <summary>
@@ -1705,17 +1705,17 @@ internal partial class Module1 {
     /// pointer back by one and returns meta, or 0 when meta is -1.
     /// </summary>
     internal static unsafe int PutBackChar(StreamBuffer* buffer, int meta) {
-        sbyte* ptr = gbh((StreamBase*)buffer);
+        sbyte* ptr = GetReadPosition((StreamBase*)buffer);
         // A step back is allowed in three cases: meta is -1 (only move the pointer), meta equals
         // the character already there, or bit 2 of the mode word at offset 60 is clear. When the
         // bit is set, only a matching character can be put back, so the buffer is never
         // overwritten.
-        if (ptr != null && ptr > gbi((StreamBase*)buffer) && (-1 == meta || (sbyte)meta == ptr[-1] || (*(int*)((byte*)buffer + 60) & 2) == 0)) {
-            gbe((StreamBase*)buffer, -1);
+        if (ptr != null && ptr > GetReadStart((StreamBase*)buffer) && (-1 == meta || (sbyte)meta == ptr[-1] || (*(int*)((byte*)buffer + 60) & 2) == 0)) {
+            AdvanceReadPosition((StreamBase*)buffer, -1);
             // The pointer has already moved, so the store goes to the slot just stepped back onto.
             // A -1 meta leaves that byte as it was.
             if (-1 != meta) {
-                *gbh((StreamBase*)buffer) = (sbyte)meta;
+                *GetReadPosition((StreamBase*)buffer) = (sbyte)meta;
             }
 
             // A -1 meta is reported as 0, so callers can tell a successful bare step back from the
@@ -1727,14 +1727,14 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Runs dey on each 4-byte slot in [first, last) but leaves the vector's end pointer as it is.
+    /// Runs ReleaseCString on each 4-byte slot in [first, last) but leaves the vector's end pointer as it is.
     /// The caller must adjust it. An empty range does nothing.
     /// </summary>
     internal static unsafe void DestroyStringRange(IntVector* vector, StringRef* first, StringRef* last) {
         StringRef* ptr = first;
         if (first != last) {
             do {
-                dey((CStringSlot*)ptr);
+                ReleaseCString((CStringSlot*)ptr);
                 ptr = (StringRef*)((byte*)ptr + 4);
             }
             while (ptr != last);

@@ -1,7 +1,7 @@
 internal partial class Module1
 {
 	/// <summary>
-	/// This calls frz on every 328-byte line in [_First, _Last) but never frees the storage itself.
+	/// This calls DestroyPartsLine on every 328-byte line in [_First, _Last) but never frees the storage itself.
 	/// An empty range does nothing. vector is not read.
 	/// </summary>
 	internal static unsafe void DestroyPartsLines(PartsListVector* vector, PARTSLIST.partslist_line* _First, PARTSLIST.partslist_line* _Last)
@@ -12,7 +12,7 @@ internal partial class Module1
 		{
 			do
 			{
-				frz(parts_1);
+				DestroyPartsLine(parts_1);
 				parts_1 = (PARTSLIST.partslist_line*)((byte*)parts_1 + 328);
 			}
 			while (parts_1 != parts_2);
@@ -87,16 +87,16 @@ internal partial class Module1
 	{
 		uint size = _Count << 2;
 		void* result;
-		// Counts above 1073741823 would overflow count * 4, so dkj is asked for uint.MaxValue
-		// bytes instead of a wrapped size. Blocks of 4096 bytes or more also go through dkj,
+		// Counts above 1073741823 would overflow count * 4, so AllocateLarge is asked for uint.MaxValue
+		// bytes instead of a wrapped size. Blocks of 4096 bytes or more also go through AllocateLarge,
 		// smaller ones through @new, and zero gives null.
 		if (1073741823u < _Count)
 		{
-			result = dkj(uint.MaxValue);
+			result = AllocateLarge(uint.MaxValue);
 		}
 		else if (size >= 4096u)
 		{
-			result = dkj(size);
+			result = AllocateLarge(size);
 		}
 		else if (size != 0u)
 		{
@@ -137,14 +137,14 @@ internal partial class Module1
 		uint size = _Count * 328u;
 		void* result;
 		// The same limits apply at 328 bytes per line. For example, 12 lines take 3936 bytes and
-		// go to @new, while 13 lines take 4264 bytes and go to dkj.
+		// go to @new, while 13 lines take 4264 bytes and go to AllocateLarge.
 		if (13094412u < _Count)
 		{
-			result = dkj(uint.MaxValue);
+			result = AllocateLarge(uint.MaxValue);
 		}
 		else if (size >= 4096u)
 		{
-			result = dkj(size);
+			result = AllocateLarge(size);
 		}
 		else if (size != 0u)
 		{
@@ -159,7 +159,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// The range is read as two pointers, the first at offset 0 and the end at offset 4. Each
-	/// 328-byte line between them goes through frz.
+	/// 328-byte line between them goes through DestroyPartsLine.
 	/// </summary>
 	internal static unsafe void DestroyPartsRange(PartsListRange* range)
 	{
@@ -169,7 +169,7 @@ internal partial class Module1
 		{
 			do
 			{
-				frz(parts_1);
+				DestroyPartsLine(parts_1);
 				parts_1 = (PARTSLIST.partslist_line*)((byte*)parts_1 + 328);
 			}
 			while (parts_1 != parts_2);
@@ -178,7 +178,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Each 4-byte string slot between the vector's first pointer and the pointer at offset 4 is
-	/// released through dey. The buffer is kept.
+	/// released through ReleaseCString. The buffer is kept.
 	/// </summary>
 	internal static unsafe void DestroyCStringRange(CStringVector* vector)
 	{
@@ -188,7 +188,7 @@ internal partial class Module1
 		{
 			do
 			{
-				dey((CStringSlot*)ptr);
+				ReleaseCString((CStringSlot*)ptr);
 				ptr = (StringRef*)((byte*)ptr + 4);
 			}
 			while (ptr != ptr2);
@@ -209,7 +209,7 @@ internal partial class Module1
 		while (_First < pivotFirst)
 		{
 			StringRef* previous = (StringRef*)((byte*)pivotFirst - 4);
-			if (fvb(previous, *(char**)pivotFirst) < 0 || fvb(pivotFirst, *(char**)previous) < 0)
+			if (CompareCString(previous, *(char**)pivotFirst) < 0 || CompareCString(pivotFirst, *(char**)previous) < 0)
 			{
 				break;
 			}
@@ -217,7 +217,7 @@ internal partial class Module1
 		}
 		while (pivotLast < _Last)
 		{
-			if (fvb(pivotLast, *(char**)pivotFirst) < 0 || fvb(pivotFirst, *(char**)pivotLast) < 0)
+			if (CompareCString(pivotLast, *(char**)pivotFirst) < 0 || CompareCString(pivotFirst, *(char**)pivotLast) < 0)
 			{
 				break;
 			}
@@ -232,35 +232,35 @@ internal partial class Module1
 		{
 			for (; gapLast < _Last; gapLast = (StringRef*)((byte*)gapLast + 4))
 			{
-				if (fvb(pivotFirst, *(char**)gapLast) < 0)
+				if (CompareCString(pivotFirst, *(char**)gapLast) < 0)
 				{
 					continue;
 				}
-				if (fvb(gapLast, *(char**)pivotFirst) < 0)
+				if (CompareCString(gapLast, *(char**)pivotFirst) < 0)
 				{
 					break;
 				}
 				if (pivotLast != gapLast)
 				{
-					fvd(pivotLast, gapLast);
+					SwapCStrings(pivotLast, gapLast);
 				}
 				pivotLast = (StringRef*)((byte*)pivotLast + 4);
 			}
 			for (; _First < gapFirst; gapFirst = (StringRef*)((byte*)gapFirst - 4))
 			{
 				StringRef* previous = (StringRef*)((byte*)gapFirst - 4);
-				if (fvb(previous, *(char**)pivotFirst) < 0)
+				if (CompareCString(previous, *(char**)pivotFirst) < 0)
 				{
 					continue;
 				}
-				if (fvb(pivotFirst, *(char**)previous) < 0)
+				if (CompareCString(pivotFirst, *(char**)previous) < 0)
 				{
 					break;
 				}
 				pivotFirst = (StringRef*)((byte*)pivotFirst - 4);
 				if (pivotFirst != previous)
 				{
-					fvd(pivotFirst, previous);
+					SwapCStrings(pivotFirst, previous);
 				}
 			}
 			// When the left side is used up, the misplaced element on the right has to pass
@@ -274,10 +274,10 @@ internal partial class Module1
 				}
 				if (pivotLast != gapLast)
 				{
-					fvd(pivotFirst, pivotLast);
+					SwapCStrings(pivotFirst, pivotLast);
 				}
 				pivotLast = (StringRef*)((byte*)pivotLast + 4);
-				fvd(pivotFirst, gapLast);
+				SwapCStrings(pivotFirst, gapLast);
 				pivotFirst = (StringRef*)((byte*)pivotFirst + 4);
 				gapLast = (StringRef*)((byte*)gapLast + 4);
 			}
@@ -287,17 +287,17 @@ internal partial class Module1
 				pivotFirst = (StringRef*)((byte*)pivotFirst - 4);
 				if (gapFirst != pivotFirst)
 				{
-					fvd(gapFirst, pivotFirst);
+					SwapCStrings(gapFirst, pivotFirst);
 				}
 				pivotLast = (StringRef*)((byte*)pivotLast - 4);
-				fvd(pivotFirst, pivotLast);
+				SwapCStrings(pivotFirst, pivotLast);
 			}
 			else
 			{
 				// Both sides have a misplaced element, so one swap fixes both and neither end
 				// moves.
 				gapFirst = (StringRef*)((byte*)gapFirst - 4);
-				fvd(gapLast, gapFirst);
+				SwapCStrings(gapLast, gapFirst);
 				gapLast = (StringRef*)((byte*)gapLast + 4);
 			}
 		}
@@ -347,7 +347,7 @@ internal partial class Module1
 				}
 				if (pivotLast != gapLast)
 				{
-					fvg(pivotLast, gapLast);
+					SwapPartsLines(pivotLast, gapLast);
 				}
 				pivotLast = (PARTSLIST.partslist_line*)((byte*)pivotLast + 328);
 			}
@@ -365,7 +365,7 @@ internal partial class Module1
 				pivotFirst = (PARTSLIST.partslist_line*)((byte*)pivotFirst - 328);
 				if (pivotFirst != previous)
 				{
-					fvg(pivotFirst, previous);
+					SwapPartsLines(pivotFirst, previous);
 				}
 			}
 			if (gapFirst == _First)
@@ -376,10 +376,10 @@ internal partial class Module1
 				}
 				if (pivotLast != gapLast)
 				{
-					fvg(pivotFirst, pivotLast);
+					SwapPartsLines(pivotFirst, pivotLast);
 				}
 				pivotLast = (PARTSLIST.partslist_line*)((byte*)pivotLast + 328);
-				fvg(pivotFirst, gapLast);
+				SwapPartsLines(pivotFirst, gapLast);
 				pivotFirst = (PARTSLIST.partslist_line*)((byte*)pivotFirst + 328);
 				gapLast = (PARTSLIST.partslist_line*)((byte*)gapLast + 328);
 			}
@@ -389,15 +389,15 @@ internal partial class Module1
 				pivotFirst = (PARTSLIST.partslist_line*)((byte*)pivotFirst - 328);
 				if (gapFirst != pivotFirst)
 				{
-					fvg(gapFirst, pivotFirst);
+					SwapPartsLines(gapFirst, pivotFirst);
 				}
 				pivotLast = (PARTSLIST.partslist_line*)((byte*)pivotLast - 328);
-				fvg(pivotFirst, pivotLast);
+				SwapPartsLines(pivotFirst, pivotLast);
 			}
 			else
 			{
 				gapFirst = (PARTSLIST.partslist_line*)((byte*)gapFirst - 328);
-				fvg(gapLast, gapFirst);
+				SwapPartsLines(gapLast, gapFirst);
 				gapLast = (PARTSLIST.partslist_line*)((byte*)gapLast + 328);
 			}
 		}
@@ -407,14 +407,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The stored pointer points 16 bytes past its CStringData header. dhy is given that header,
+	/// The stored pointer points 16 bytes past its CStringData header. AddRefStringData is given that header,
 	/// and its result plus 16 is written into the end slot. The end pointer then moves on one slot,
 	/// and capacity is not checked, so the caller must make room first.
 	/// </summary>
 	internal static unsafe void AppendCString(CStringVector* vector, StringRef* value)
 	{
 		StringRef* slot = *(StringRef**)((byte*)vector + 4);
-		Atl.CStringData* data = dhy((Atl.CStringData*)(*(byte**)value - 16));
+		Atl.CStringData* data = AddRefStringData((Atl.CStringData*)(*(byte**)value - 16));
 		*(byte**)slot = (byte*)data + 16;
 		*(StringRef**)((byte*)vector + 4) = (StringRef*)((byte*)slot + 4);
 	}
@@ -422,15 +422,15 @@ internal partial class Module1
 	internal static unsafe void AppendCStringCopy(CStringVector* vector, StringRef* value)
 	{
 		StringRef* slot = *(StringRef**)((byte*)vector + 4);
-		Atl.CStringData* data = dhy((Atl.CStringData*)(*(byte**)value - 16));
+		Atl.CStringData* data = AddRefStringData((Atl.CStringData*)(*(byte**)value - 16));
 		*(byte**)slot = (byte*)data + 16;
 		*(StringRef**)((byte*)vector + 4) = (StringRef*)((byte*)slot + 4);
 	}
 
 	/// <summary>
 	/// This copies field by field: bytes at 0 and 200, ints, and nine string members at 24-byte
-	/// steps through gfl. A raw block copy would share the strings' buffers instead of copying them
-	/// through gfl.
+	/// steps through AssignString. A raw block copy would share the strings' buffers instead of copying them
+	/// through AssignString.
 	/// </summary>
 	internal static unsafe PARTSLIST.partslist_line* CopyPartsLine(PARTSLIST.partslist_line* target, PARTSLIST.partslist_line* source)
 	{
@@ -439,25 +439,25 @@ internal partial class Module1
 		*to = *from;
 		*(int*)(to + 4) = *(int*)(from + 4);
 		*(int*)(to + 8) = *(int*)(from + 8);
-		gfl((StdString*)(to + 12), (StdString*)(from + 12));
-		gfl((StdString*)(to + 36), (StdString*)(from + 36));
-		gfl((StdString*)(to + 60), (StdString*)(from + 60));
-		gfl((StdString*)(to + 84), (StdString*)(from + 84));
-		gfl((StdString*)(to + 108), (StdString*)(from + 108));
+		AssignString((StdString*)(to + 12), (StdString*)(from + 12));
+		AssignString((StdString*)(to + 36), (StdString*)(from + 36));
+		AssignString((StdString*)(to + 60), (StdString*)(from + 60));
+		AssignString((StdString*)(to + 84), (StdString*)(from + 84));
+		AssignString((StdString*)(to + 108), (StdString*)(from + 108));
 		*(int*)(to + 132) = *(int*)(from + 132);
 		*(int*)(to + 136) = *(int*)(from + 136);
-		gfl((StdString*)(to + 140), (StdString*)(from + 140));
+		AssignString((StdString*)(to + 140), (StdString*)(from + 140));
 		*(int*)(to + 164) = *(int*)(from + 164);
 		*(int*)(to + 168) = *(int*)(from + 168);
 		*(int*)(to + 172) = *(int*)(from + 172);
-		gfl((StdString*)(to + 176), (StdString*)(from + 176));
+		AssignString((StdString*)(to + 176), (StdString*)(from + 176));
 		*(to + 200) = *(from + 200);
-		gfl((StdString*)(to + 204), (StdString*)(from + 204));
+		AssignString((StdString*)(to + 204), (StdString*)(from + 204));
 		*(int*)(to + 228) = *(int*)(from + 228);
-		gfl((StdString*)(to + 232), (StdString*)(from + 232));
-		gfl((StdString*)(to + 256), (StdString*)(from + 256));
-		gfl((StdString*)(to + 280), (StdString*)(from + 280));
-		gfl((StdString*)(to + 304), (StdString*)(from + 304));
+		AssignString((StdString*)(to + 232), (StdString*)(from + 232));
+		AssignString((StdString*)(to + 256), (StdString*)(from + 256));
+		AssignString((StdString*)(to + 280), (StdString*)(from + 280));
+		AssignString((StdString*)(to + 304), (StdString*)(from + 304));
 		return target;
 	}
 
@@ -499,16 +499,16 @@ internal partial class Module1
 		while (child < lastParent)
 		{
 			child = child * 2 + 2;
-			if (fvb((StringRef*)((byte*)_First + child * 4), *(char**)((byte*)_First + child * 4 - 4)) < 0)
+			if (CompareCString((StringRef*)((byte*)_First + child * 4), *(char**)((byte*)_First + child * 4 - 4)) < 0)
 			{
 				child--;
 			}
-			fuu((CStringSlot*)((byte*)_First + _Hole * 4), (CStringSlot*)((byte*)_First + child * 4));
+			AssignCString((CStringSlot*)((byte*)_First + _Hole * 4), (CStringSlot*)((byte*)_First + child * 4));
 			_Hole = child;
 		}
 		if (child == lastParent && _Bottom % 2 == 0)
 		{
-			fuu((CStringSlot*)((byte*)_First + _Hole * 4), (CStringSlot*)((byte*)_First + _Bottom * 4 - 4));
+			AssignCString((CStringSlot*)((byte*)_First + _Hole * 4), (CStringSlot*)((byte*)_First + _Bottom * 4 - 4));
 			_Hole = _Bottom - 1;
 		}
 		PushHeapCString(_First, _Hole, top, _Val, _Pred);
@@ -563,16 +563,16 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void SortThreeCStrings(StringRef* _First, StringRef* _Mid, StringRef* _Last, LessPredicate _Pred)
 	{
-		if (fvb(_Mid, *(char**)_First) < 0)
+		if (CompareCString(_Mid, *(char**)_First) < 0)
 		{
-			fvd(_Mid, _First);
+			SwapCStrings(_Mid, _First);
 		}
-		if (fvb(_Last, *(char**)_Mid) < 0)
+		if (CompareCString(_Last, *(char**)_Mid) < 0)
 		{
-			fvd(_Last, _Mid);
-			if (fvb(_Mid, *(char**)_First) < 0)
+			SwapCStrings(_Last, _Mid);
+			if (CompareCString(_Mid, *(char**)_First) < 0)
 			{
-				fvd(_Mid, _First);
+				SwapCStrings(_Mid, _First);
 			}
 		}
 	}
@@ -586,29 +586,29 @@ internal partial class Module1
 		int parent = _Hole - 1 >> 1;
 		while (_Top < _Hole)
 		{
-			if (fvb((StringRef*)((byte*)_First + parent * 4), *(char**)_Val) >= 0)
+			if (CompareCString((StringRef*)((byte*)_First + parent * 4), *(char**)_Val) >= 0)
 			{
 				break;
 			}
-			fuu((CStringSlot*)((byte*)_First + _Hole * 4), (CStringSlot*)((byte*)_First + parent * 4));
+			AssignCString((CStringSlot*)((byte*)_First + _Hole * 4), (CStringSlot*)((byte*)_First + parent * 4));
 			_Hole = parent;
 			parent = parent - 1 >> 1;
 		}
-		fuu((CStringSlot*)((byte*)_First + _Hole * 4), (CStringSlot*)_Val);
+		AssignCString((CStringSlot*)((byte*)_First + _Hole * 4), (CStringSlot*)_Val);
 	}
 
 	internal static unsafe void SortThreeParts(PARTSLIST.partslist_line* _First, PARTSLIST.partslist_line* _Mid, PARTSLIST.partslist_line* _Last, LessPredicate _Pred)
 	{
 		if (IsPartsLineLess(_Mid, _First))
 		{
-			fvg(_Mid, _First);
+			SwapPartsLines(_Mid, _First);
 		}
 		if (IsPartsLineLess(_Last, _Mid))
 		{
-			fvg(_Last, _Mid);
+			SwapPartsLines(_Last, _Mid);
 			if (IsPartsLineLess(_Mid, _First))
 			{
-				fvg(_Mid, _First);
+				SwapPartsLines(_Mid, _First);
 			}
 		}
 	}

@@ -17,7 +17,7 @@ internal partial class Module1
 	/// <summary>
 	/// Copies a CString by sharing its data: the reference count at +12 goes up by one.
 	/// </summary>
-	internal static unsafe Atl.CStringData* dhy(Atl.CStringData* a0)
+	internal static unsafe Atl.CStringData* AddRefStringData(Atl.CStringData* a0)
 	{
 		Interlocked.Increment(ref *(int*)((byte*)a0 + 12));
 		return a0;
@@ -26,7 +26,7 @@ internal partial class Module1
 	/// <summary>
 	/// Releases the CString in a slot; its data is freed with the last reference.
 	/// </summary>
-	internal static unsafe void dey(CStringSlot* a0)
+	internal static unsafe void ReleaseCString(CStringSlot* a0)
 	{
 		byte* data = *(byte**)a0 - 16;
 		if (Interlocked.Decrement(ref *(int*)(data + 12)) <= 0)
@@ -36,7 +36,7 @@ internal partial class Module1
 	/// <summary>
 	/// Compares the slot's string with b, UTF-16 unit by unit: below 0 when it sorts first.
 	/// </summary>
-	internal static unsafe int fvb(StringRef* a, char* b)
+	internal static unsafe int CompareCString(StringRef* a, char* b)
 	{
 		char* p = *(char**)a;
 		while (*p == *b && *p != 0)
@@ -47,7 +47,7 @@ internal partial class Module1
 		return *p - *b;
 	}
 
-	internal static unsafe void fvd(StringRef* a0, StringRef* a1)
+	internal static unsafe void SwapCStrings(StringRef* a0, StringRef* a1)
 	{
 		char* t = *(char**)a0;
 		*(char**)a0 = *(char**)a1;
@@ -57,10 +57,10 @@ internal partial class Module1
 	/// <summary>
 	/// Assigns the CString in a1 to the slot a0.
 	/// </summary>
-	internal static unsafe void fuu(CStringSlot* a0, CStringSlot* a1)
+	internal static unsafe void AssignCString(CStringSlot* a0, CStringSlot* a1)
 	{
-		Atl.CStringData* data = dhy((Atl.CStringData*)(*(byte**)a1 - 16));
-		dey(a0);
+		Atl.CStringData* data = AddRefStringData((Atl.CStringData*)(*(byte**)a1 - 16));
+		ReleaseCString(a0);
 		*(byte**)a0 = (byte*)data + 16;
 	}
 }

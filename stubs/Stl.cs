@@ -20,7 +20,7 @@ internal partial class Module1
 	/// std::string::assign(const char*, size_t): reuses the storage when n fits, else moves to a
 	/// heap block of capacity n | 15.
 	/// </summary>
-	internal static unsafe void dgg(StdString* s, sbyte* p, uint n)
+	internal static unsafe void AssignChars(StdString* s, sbyte* p, uint n)
 	{
 		byte* b = (byte*)s;
 		uint capacity = *(uint*)(b + 20);
@@ -44,7 +44,7 @@ internal partial class Module1
 		StringData(s)[n] = 0;
 	}
 
-	internal static unsafe void gfl(StdString* a0, StdString* a1)
+	internal static unsafe void AssignString(StdString* a0, StdString* a1)
 	{
 		AssignString((std.StdString*)a0, (std.StdString*)a1);
 	}
@@ -52,10 +52,10 @@ internal partial class Module1
 	internal static unsafe bool StringEquals(std.StdString* a, std.StdString* b)
 	{
 		uint n = *(uint*)((byte*)a + 16);
-		return n == *(uint*)((byte*)b + 16) && ftt(StringData(a), n, StringData(b), n) == 0;
+		return n == *(uint*)((byte*)b + 16) && CompareChars(StringData(a), n, StringData(b), n) == 0;
 	}
 
-	internal static unsafe bool djz(StdString* a, StdString* b)
+	internal static unsafe bool StringEquals(StdString* a, StdString* b)
 	{
 		return StringEquals((std.StdString*)a, (std.StdString*)b);
 	}
@@ -63,7 +63,7 @@ internal partial class Module1
 	/// <summary>
 	/// Compares bytes as unsigned, then lengths: below 0, 0 or above 0.
 	/// </summary>
-	internal static unsafe int ftt(sbyte* a, uint an, sbyte* b, uint bn)
+	internal static unsafe int CompareChars(sbyte* a, uint an, sbyte* b, uint bn)
 	{
 		uint n = Math.Min(an, bn);
 		for (uint i = 0; i < n; i++)
@@ -84,7 +84,7 @@ internal partial class Module1
 			return uint.MaxValue;
 		for (uint i = off; i <= size - n; i++)
 		{
-			if (ftt(hay + i, n, needle, n) == 0)
+			if (CompareChars(hay + i, n, needle, n) == 0)
 				return i;
 		}
 		return uint.MaxValue;
@@ -104,11 +104,6 @@ internal partial class Module1
 		if (n > uint.MaxValue - 35u)
 			throw new OutOfMemoryException();
 		return @new(n);
-	}
-
-	internal static unsafe void* dkj(uint n)
-	{
-		return AllocateLarge(n);
 	}
 
 	internal static unsafe ASSEMBLYLIST.ASSEMBLY_LIST* AllocateAssemblyLists(std.AllocatorBase* a0, uint a1)
@@ -135,13 +130,13 @@ internal partial class Module1
 		FreeVectorStorage(a0);
 	}
 
-	internal static unsafe void ftd(IntVector* a0)
+	internal static unsafe void DestroyStringVector(IntVector* a0)
 	{
 		DestroyStringRange(a0, *(StringRef**)a0, *(StringRef**)((byte*)a0 + 4));
 		FreeVectorStorage(a0);
 	}
 
-	internal static unsafe void ftf(PartsListVector* a0)
+	internal static unsafe void ClearPartsLines(PartsListVector* a0)
 	{
 		DestroyPartsLines(a0, *(PARTSLIST.partslist_line**)a0, *(PARTSLIST.partslist_line**)((byte*)a0 + 4));
 		*(byte**)((byte*)a0 + 4) = *(byte**)a0;
@@ -162,7 +157,7 @@ internal partial class Module1
 		*(byte**)((byte*)vector + 8) = block + capacity * size;
 	}
 
-	internal static unsafe void fts(PartsListVector* a0, uint a1, PARTSLIST.partslist_line* a2)
+	internal static unsafe void InsertPartsLineGrowing(PartsListVector* a0, uint a1, PARTSLIST.partslist_line* a2)
 	{
 		uint count = GetPartsCount(a0);
 		if (count == 13094412u)
@@ -174,7 +169,7 @@ internal partial class Module1
 		MoveAroundGap(a0, block, before, count, 328u, capacity);
 	}
 
-	internal static unsafe void ftq(IntVector* a0, uint a1, StringRef* a2)
+	internal static unsafe void InsertStringPointerGrowing(IntVector* a0, uint a1, StringRef* a2)
 	{
 		uint count = (uint)(*(byte**)((byte*)a0 + 4) - *(byte**)a0) >> 2;
 		if (count == 1073741823u)
@@ -182,14 +177,14 @@ internal partial class Module1
 		uint capacity = GrowIntCapacity(a0, count + 1u);
 		byte* block = (byte*)AllocatePointerArray(null, capacity);
 		uint before = a1 - (uint)*(byte**)a0;
-		*(byte**)(block + before) = (byte*)dhy((Atl.CStringData*)(*(byte**)a2 - 16)) + 16;
+		*(byte**)(block + before) = (byte*)AddRefStringData((Atl.CStringData*)(*(byte**)a2 - 16)) + 16;
 		MoveAroundGap(a0, block, before, count, 4u, capacity);
 	}
 
 	/// <summary>
 	/// Copy-constructs a parts-list line at address a0: empty strings first, then CopyPartsLine.
 	/// </summary>
-	internal static unsafe void fry(uint a0, PARTSLIST.partslist_line* a1)
+	internal static unsafe void CopyConstructPartsLine(uint a0, PARTSLIST.partslist_line* a1)
 	{
 		ClearBlock((byte*)a0, 328UL);
 		CopyPartsLine((PARTSLIST.partslist_line*)a0, a1);
@@ -198,7 +193,7 @@ internal partial class Module1
 	/// <summary>
 	/// Destroys a parts-list line: its strings give back their heap storage and become empty.
 	/// </summary>
-	internal static unsafe void frz(PARTSLIST.partslist_line* a0)
+	internal static unsafe void DestroyPartsLine(PARTSLIST.partslist_line* a0)
 	{
 		foreach (int offset in partsLineStrings)
 		{
@@ -212,7 +207,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void fvg(PARTSLIST.partslist_line* a0, PARTSLIST.partslist_line* a1)
+	internal static unsafe void SwapPartsLines(PARTSLIST.partslist_line* a0, PARTSLIST.partslist_line* a1)
 	{
 		long* a = (long*)a0;
 		long* b = (long*)a1;
@@ -226,17 +221,17 @@ internal partial class Module1
 
 	// std::basic_streambuf keeps pointers to its read start, read position and read count at +12,
 	// +28 and +44: eback(), gptr() and gbump().
-	internal static unsafe sbyte* gbi(StreamBase* b)
+	internal static unsafe sbyte* GetReadStart(StreamBase* b)
 	{
 		return **(sbyte***)((byte*)b + 12);
 	}
 
-	internal static unsafe sbyte* gbh(StreamBase* b)
+	internal static unsafe sbyte* GetReadPosition(StreamBase* b)
 	{
 		return **(sbyte***)((byte*)b + 28);
 	}
 
-	internal static unsafe void gbe(StreamBase* a0, int a1)
+	internal static unsafe void AdvanceReadPosition(StreamBase* a0, int a1)
 	{
 		**(int**)((byte*)a0 + 44) -= a1;
 		**(sbyte***)((byte*)a0 + 28) += a1;
@@ -248,7 +243,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void fst(TreeHead* a0)
+	internal static unsafe void DestroyStreamBuffer(TreeHead* a0)
 	{
 		DestroyStreamBuffer((std.StreamState*)a0);
 	}
