@@ -759,7 +759,7 @@ namespace PolygonShade
 		
 		/// <summary>
 		/// The attribute lets this method see corrupted-state exceptions raised during teardown.
-		/// The try/finally makes sure base.Dispose(true) still runs when hct throws, so the form's
+		/// The try/finally makes sure base.Dispose(true) still runs when DisposeComponents throws, so the form's
 		/// components are released either way.
 		/// </summary>
 		[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -782,7 +782,7 @@ namespace PolygonShade
 			}
 			else
 			{
-				// This is the finalizer path. Managed members may already be gone, so hct is not
+				// This is the finalizer path. Managed members may already be gone, so DisposeComponents is not
 				// called here and only the base class is told.
 				base.Dispose(false);
 			}

@@ -9,7 +9,7 @@ namespace PolygonShade
 	{
 
 		/// <summary>
-		/// The timer belongs to the components container; gfi is what disposes it.
+		/// The timer belongs to the components container; DisposeComponents is what disposes it.
 		/// </summary>
 		public Timer timer1;
 		
@@ -367,7 +367,7 @@ namespace PolygonShade
 		/// releases the timer. Without this the tick handler could keep firing after the form is
 		/// gone.
 		/// </summary>
-		private void gfi()
+		private void DisposeComponents()
 		{
 			if (this.components != null)
 			{
@@ -2172,7 +2172,7 @@ namespace PolygonShade
 			{
 				try
 				{
-					this.gfi();
+					this.DisposeComponents();
 					return;
 				}
 				finally

@@ -32,7 +32,7 @@ namespace PolygonShade
 			}
 		}
 
-		private void icn()
+		private void DisposeComponents()
 		{
 			IContainer obj = components;
 			if (obj != null)
@@ -115,7 +115,7 @@ namespace PolygonShade
 			{
 				try
 				{
-					icn();
+					DisposeComponents();
 					return;
 				}
 				finally
