@@ -1,6 +1,3 @@
-#define hxhx
-#define hdhd
-
 #region using
 using System.Windows.Forms;
 using System.Drawing.Imaging;
