@@ -210,16 +210,14 @@ internal partial class Module1
         else
         {
             uint num3 = num2 + num;
-            uint num4;
             if (num3 >= _Newsize)
             {
-                num4 = num3;
+                result = num3;
             }
             else
             {
-                num4 = _Newsize;
+                result = _Newsize;
             }
-            result = num4;
         }
         return result;
     }
@@ -1204,14 +1202,10 @@ internal partial class Module1
 
     internal static Image ResizeImage(Image image, int w, int h)
     {
-        double num = (double)w / (double)image.Width;
-        double num2 = (double)h / (double)image.Height;
         // The smaller ratio keeps the aspect ratio inside the w by h box. For example, 400x200
         // into 100x100 scales by 0.25 to give 100x50. The casts truncate fractions of a pixel.
-        double num3 = System.Math.Min(num, num2);
-        double num4 = (double)image.Width * num3;
-        double num5 = (double)image.Height * num3;
-        return new Bitmap(image, (int)num4, (int)num5);
+        double scale = System.Math.Min((double)w / image.Width, (double)h / image.Height);
+        return new Bitmap(image, (int)(image.Width * scale), (int)(image.Height * scale));
     }
 
     /// <summary>
@@ -1253,18 +1247,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe double DistanceFrom3D(double start0, double start1, double start2)
     {
-        double num = start0;
-        double num2 = *(double*)Module1.MouseState;
-        double num3 = num - num2;
-        double num4 = System.Math.Pow(num3, 2.0);
-        double num5 = start1;
-        double num6 = *(double*)((ulong)Module1.MouseState + 8UL);
-        double num7 = num5 - num6;
-        double num8 = System.Math.Pow(num7, 2.0);
-        double num9 = start2;
-        double num10 = *(double*)((ulong)Module1.MouseState + 16UL);
-        double num11 = num9 - num10;
-        double num12 = System.Math.Pow(num11, 2.0);
-        return System.Math.Sqrt(num8 + num4 + num12);
+        double dx2 = System.Math.Pow(start0 - *(double*)Module1.MouseState, 2.0);
+        double dy2 = System.Math.Pow(start1 - *(double*)((ulong)Module1.MouseState + 8UL), 2.0);
+        double dz2 = System.Math.Pow(start2 - *(double*)((ulong)Module1.MouseState + 16UL), 2.0);
+        return System.Math.Sqrt(dy2 + dx2 + dz2);
     }
 }
