@@ -119,7 +119,7 @@ internal partial class Module1
                 {
                     ptr = (sbyte*)(*(int*)struct_ez);
                 }
-                *(byte*)((ulong)code1_up + index1) = Convert.ToByte((int)(*(sbyte*)((ulong)ptr + index1)));
+                *(byte*)((ulong)code1_up + index1) = (byte)(*(sbyte*)((ulong)ptr + index1));
                 index1 += 1u;
             }
             while (index1 < *(uint*)((ulong)txt_info + 128UL));
@@ -136,7 +136,7 @@ internal partial class Module1
                 {
                     ptr2 = (sbyte*)(*(int*)struct_ez2);
                 }
-                *(byte*)((ulong)code2_down + index2) = Convert.ToByte((int)(*(sbyte*)((ulong)ptr2 + index2)));
+                *(byte*)((ulong)code2_down + index2) = (byte)(*(sbyte*)((ulong)ptr2 + index2));
                 index2 += 1u;
             }
             while (index2 < *(uint*)((ulong)txt_info + 152UL));

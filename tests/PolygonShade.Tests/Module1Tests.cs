@@ -164,4 +164,29 @@ public class Module1Tests
 		Module1.FilterDecimalKey2(e, text);
 		Assert.Equal(swallowed, e.Handled);
 	}
+
+	// View record 1 starts at byte 200; its two short strings sit at 112 and 136, lengths 16 bytes
+	// further on. Shift_JIS text (bytes of 0x80 and up) is copied byte for byte.
+	[Fact]
+	public unsafe void StringToByteCopiesMultibyteText()
+	{
+		byte* gl = stackalloc byte[400];
+		for (int i = 0; i < 400; i++)
+			gl[i] = 0;
+		byte[] up = { 0x41, 0x82, 0xA0 }, down = { 0x93, 0xFA };
+		for (int i = 0; i < 3; i++)
+			gl[312 + i] = up[i];
+		for (int i = 0; i < 2; i++)
+			gl[336 + i] = down[i];
+		*(uint*)(gl + 328) = 3u;
+		*(uint*)(gl + 352) = 2u;
+		*(uint*)(gl + 332) = 15u;
+		*(uint*)(gl + 356) = 15u;
+		byte* code1 = stackalloc byte[3], code2 = stackalloc byte[2];
+		Module1.StringToByte((GLsetting*)gl, 1, code1, code2, 3, 2);
+		for (int i = 0; i < 3; i++)
+			Assert.Equal(up[i], code1[i]);
+		for (int i = 0; i < 2; i++)
+			Assert.Equal(down[i], code2[i]);
+	}
 }
